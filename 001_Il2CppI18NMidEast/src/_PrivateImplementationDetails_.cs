@@ -127,7 +127,7 @@ public class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// fields.
     /// </summary>
     [ObfuscatedName("<PrivateImplementationDetails>/$ArrayType$512")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 512)]
     public struct ValueTypeNPrivateSealedUnique
     {
         static ValueTypeNPrivateSealedUnique()
