@@ -95,6 +95,13 @@ public static unsafe class IL2CPP
     public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc, int _ = 0)
         => NativeRuntime.Invoke(method, obj, param, out exc);
 
+    // The same calls with the object given as a raw pointer.
+    public static IntPtr il2cpp_runtime_invoke(IntPtr method, void* obj, void** param, ref IntPtr exc)
+        => NativeRuntime.Invoke(method, (IntPtr)obj, param, out exc);
+
+    public static IntPtr il2cpp_runtime_invoke(IntPtr method, void* obj, void** param, out IntPtr exc, int _ = 0)
+        => NativeRuntime.Invoke(method, (IntPtr)obj, param, out exc);
+
     public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => NativeRuntime.VirtualMethod(obj, method);
 
     public static IntPtr il2cpp_method_get_object(IntPtr method, IntPtr refclass)
