@@ -1,0 +1,249 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using RensaRia;
+using Unity.Jobs;
+using UnityEngine;
+using UnityEngine.ProBuilder;
+using UnityEngine.Rendering;
+using UnityEngine.UIElements;
+using Xunit;
+using Native = Il2CppSystem.Collections.Generic;
+
+// Parts 002, 008, 012, 015, 016 and 018: engine wrappers, with the native side played through the host API.
+public class EnginePartsTests
+{
+    private static IntPtr New(Type wrapper) => NativeHost.NewObject(wrapper);
+
+    [Fact]
+    public void J02a_ComputedStyleGettersCallOnTheUnboxedStyleAndReadTheirResults()
+    {
+        IntPtr box = New(typeof(ComputedStyle));
+        var style = new ComputedStyle(box);
+        var selves = new List<IntPtr>();
+        void On(string handle, IntPtr result) => NativeHost.On(typeof(ComputedStyle), handle, call => { selves.Add(call.Self); return result; });
+        IntPtr delays = New(typeof(Native.List<TimeValue>)), font = New(typeof(Font)), definition = New(typeof(FontDefinition));
+        var shadow = new TextShadow { offset = new Vector2(1, 2), blurRadius = 3, color = Color.red };
+        On("NativeMethodInfoPtr_get_opacity_Public_get_Single_0", NativeHost.Box(0.25f));
+        On("NativeMethodInfoPtr_get_unitySliceTop_Public_get_Int32_0", NativeHost.Box(7));
+        On("NativeMethodInfoPtr_get_flexWrap_Public_get_Wrap_0", NativeHost.Box(2));
+        On("NativeMethodInfoPtr_get_fontSize_Public_get_Length_0", NativeHost.Box(new Length { value = 12, unit = 1 }));
+        On("NativeMethodInfoPtr_get_textShadow_Public_get_TextShadow_0", NativeHost.Box(shadow));
+        On("NativeMethodInfoPtr_get_transitionDelay_Public_get_List_1_TimeValue_0", delays);
+        On("NativeMethodInfoPtr_get_transitionDuration_Public_get_List_1_TimeValue_0", IntPtr.Zero);
+        On("NativeMethodInfoPtr_get_unityFont_Public_get_Font_0", font);
+        On("NativeMethodInfoPtr_get_unityFontDefinition_Public_get_FontDefinition_0", definition);
+
+        Assert.Equal(0.25f, style.opacity);
+        Assert.Equal(7, style.unitySliceTop);
+        Assert.Equal((Wrap)2, style.flexWrap);
+        Assert.Equal(new Length { value = 12, unit = 1 }, style.fontSize);
+        Assert.Equal(shadow, style.textShadow);
+        Assert.Equal(delays, style.transitionDelay.Pointer);
+        Assert.Null(style.transitionDuration);
+        Assert.Equal(font, style.unityFont.Pointer);
+        Assert.Equal(definition, style.unityFontDefinition.Pointer);
+        // A value type's method gets the address of the style's data, not its box.
+        Assert.Equal(9, selves.Count);
+        Assert.All(selves, self => Assert.Equal(IL2CPP.il2cpp_object_unbox(box), self));
+    }
+
+    [Fact]
+    public void J02b_VisualElementReadsResolvedVisibilityWhiteSpaceAndWidth()
+    {
+        IntPtr element = New(typeof(VisualElement));
+        NativeBody Returns(IntPtr result) => call => call.Self == element ? result : throw new InvalidOperationException("wrong element");
+        NativeHost.On(typeof(VisualElement), "NativeMethodInfoPtr_UnityEngine_UIElements_IResolvedStyle_get_visibility_Private_Virtual_Final_New_get_Visibility_0", Returns(NativeHost.Box(1)));
+        NativeHost.On(typeof(VisualElement), "NativeMethodInfoPtr_UnityEngine_UIElements_IResolvedStyle_get_whiteSpace_Private_Virtual_Final_New_get_WhiteSpace_0", Returns(NativeHost.Box(1)));
+        NativeHost.On(typeof(VisualElement), "NativeMethodInfoPtr_UnityEngine_UIElements_IResolvedStyle_get_width_Private_Virtual_Final_New_get_Single_0", Returns(NativeHost.Box(120.5f)));
+
+        var ve = new VisualElement(element);
+
+        Assert.Equal((Visibility)1, ve.ResolvedVisibility);
+        Assert.Equal((WhiteSpace)1, ve.ResolvedWhiteSpace);
+        Assert.Equal(120.5f, ve.ResolvedWidth);
+    }
+
+    [Fact]
+    public void J08_MaterialTurnsALocalKeywordOffAndAsksWhetherItIsOn()
+    {
+        var material = new Material(New(typeof(Material)));
+        var keyword = new LocalKeyword(New(typeof(LocalKeyword)));
+        // The native material keeps its enabled keywords, named by the keyword argument it receives.
+        var enabled = new HashSet<(IntPtr, IntPtr)> { (material.Pointer, keyword.Pointer) };
+        NativeHost.On(typeof(Material), "NativeMethodInfoPtr_DisableLocalKeyword_Injected_Private_Void_byref_LocalKeyword_0",
+            call => { enabled.Remove((call.Self, call.Arg(0))); return IntPtr.Zero; });
+        NativeHost.On(typeof(Material), "NativeMethodInfoPtr_IsLocalKeywordEnabled_Injected_Private_Boolean_byref_LocalKeyword_0",
+            call => NativeHost.Box(enabled.Contains((call.Self, call.Arg(0)))));
+
+        Assert.True(material.IsLocalKeywordEnabled_Injected(ref keyword));
+        material.DisableLocalKeyword_Injected(ref keyword);
+        Assert.False(material.IsLocalKeywordEnabled_Injected(ref keyword));
+    }
+
+    [Fact]
+    public void J12_NewAnimatorRunsTheNativeCtorOnItsOwnObject()
+    {
+        IntPtr self = IntPtr.Zero;
+        NativeHost.On(typeof(Animator), "NativeMethodInfoPtr__ctor_Public_Void_0", call => { self = call.Self; return IntPtr.Zero; });
+
+        var animator = new Animator();
+
+        Assert.NotEqual(IntPtr.Zero, animator.Pointer);
+        Assert.Equal(animator.Pointer, self);
+        Assert.Equal("UnityEngine.Animator", NativeHost.ClassName(NativeHost.ClassOf(self)));
+    }
+
+    [Fact]
+    public void J15_MakeStrippedCubeWrapsTheNativeCubeOrGivesNull()
+    {
+        IntPtr cube = New(typeof(GameObject)), result = cube, self = (IntPtr)1;
+        NativeHost.On(typeof(ObjectUtility), "NativeMethodInfoPtr_MakeStrippedCube_Public_Static_GameObject_0", call => { self = call.Self; return result; });
+
+        Assert.Equal(cube, ObjectUtility.MakeStrippedCube().Pointer);
+        Assert.Equal(IntPtr.Zero, self);
+        result = IntPtr.Zero;
+        Assert.Null(ObjectUtility.MakeStrippedCube());
+    }
+
+    [Fact]
+    public void J16a_EachModuleGetterWrapsTheModuleItsNativeGetterReturns()
+    {
+        IntPtr ps = New(typeof(ParticleSystem));
+        var system = new ParticleSystem(ps);
+        Assert.IsAssignableFrom<UnityEngine.Component>(system);
+        PropertyInfo[] modules = typeof(ParticleSystem).GetProperties().Where(p => p.PropertyType.Name.EndsWith("Module")).ToArray();
+        Assert.Equal(20, modules.Length);
+        foreach (PropertyInfo p in modules)
+        {
+            IntPtr module = New(p.PropertyType);
+            NativeHost.On(typeof(ParticleSystem), $"NativeMethodInfoPtr_get_{p.Name}_Public_get_{p.PropertyType.Name}_0", call => call.Self == ps ? module : IntPtr.Zero);
+
+            var got = (Il2CppSystem.ValueType)p.GetValue(system);
+
+            Assert.IsType(p.PropertyType, got);
+            Assert.Equal(module, got.Pointer);
+        }
+    }
+
+    [Fact]
+    public void J16b_ParticleBufferUpkeepAndManagedJobHandle()
+    {
+        IntPtr ps = New(typeof(ParticleSystem));
+        var calls = new List<(string, IntPtr)>();
+        void Record(string handle, string name) => NativeHost.On(typeof(ParticleSystem), handle, call => { calls.Add((name, call.Self)); return IntPtr.Zero; });
+        Record("NativeMethodInfoPtr_ResetPreMappedBufferMemory_Public_Static_Void_0", "reset");
+        Record("NativeMethodInfoPtr_AllocateAxisOfRotationAttribute_Public_Void_0", "axis");
+        Record("NativeMethodInfoPtr_AllocateMeshIndexAttribute_Public_Void_0", "meshIndex");
+        var handle = new JobHandle { jobGroup = 0xABCDEF0123, version = 3 };
+        NativeHost.On(typeof(ParticleSystem), "NativeMethodInfoPtr_GetManagedJobHandle_Internal_JobHandle_0", call => call.Self == ps ? NativeHost.Box(handle) : IntPtr.Zero);
+        var system = new ParticleSystem(ps);
+
+        ParticleSystem.ResetPreMappedBufferMemory();
+        system.AllocateAxisOfRotationAttribute();
+        system.AllocateMeshIndexAttribute();
+        JobHandle got = system.GetManagedJobHandle();
+
+        Assert.Equal(new[] { ("reset", IntPtr.Zero), ("axis", ps), ("meshIndex", ps) }, calls);
+        Assert.Equal(handle, got);
+    }
+
+    [Fact]
+    public void J18_ProBuilderMeshReadsAndReplacesItsDataAndInvalidatesCaches()
+    {
+        IntPtr meshPtr = New(typeof(ProBuilderMesh));
+        var mesh = new ProBuilderMesh(meshPtr);
+        // The native mesh keeps each property's object; getters hand it back, setters replace it.
+        var store = new Dictionary<string, IntPtr>
+        {
+            ["preserveMeshAssetOnDestroy"] = NativeHost.Box(true),
+            ["sharedVertexLookup"] = New(typeof(Native.Dictionary<int, int>)),
+        };
+        var calls = new List<string>();
+        foreach (FieldInfo f in typeof(ProBuilderMesh).GetFields(BindingFlags.Static | BindingFlags.NonPublic).Where(f => f.Name.StartsWith("NativeMethodInfoPtr_")))
+        {
+            Match m = Regex.Match(f.Name, "^NativeMethodInfoPtr_(?:(get|set)_)?([A-Za-z]+)_(?:Public|Internal)_");
+            string kind = m.Groups[1].Value, name = m.Groups[2].Value;
+            NativeHost.On(typeof(ProBuilderMesh), f.Name, call =>
+            {
+                Assert.Equal(meshPtr, call.Self);
+                if (kind == "get") return store.GetValueOrDefault(name);
+                if (kind == "set") store[name] = call.Arg(0);
+                else calls.Add(name.StartsWith("Set") ? name + ":" + call.Arg(0) : name);
+                return IntPtr.Zero;
+            });
+        }
+        var face = new Face(New(typeof(Face)));
+        var shared = new SharedVertex(New(typeof(SharedVertex)));
+        var faceList = new Native.IList<Face>(New(typeof(Native.IList<Face>)));
+        var pairs = new Native.IEnumerable<Native.KeyValuePair<int, int>>(New(typeof(Native.IEnumerable<Native.KeyValuePair<int, int>>)));
+
+        mesh.facesInternal = new Il2CppReferenceArray<Face>(new[] { face });
+        mesh.faces = faceList;
+        mesh.sharedVerticesInternal = new Il2CppReferenceArray<SharedVertex>(new[] { shared, shared });
+        mesh.sharedTextures = new Il2CppReferenceArray<SharedVertex>(new[] { shared });
+        mesh.positionsInternal = new Il2CppStructArray<Vector3>(new[] { new Vector3(1, 2, 3) });
+        mesh.sharedVertices = null;
+        mesh.SetSharedVertices(pairs);
+        mesh.SetSharedTextures(null);
+        mesh.InvalidateSharedVertexLookup();
+        mesh.InvalidateSharedTextureLookup();
+        mesh.InvalidateFaces();
+        mesh.InvalidateCaches();
+
+        Assert.True(mesh.preserveMeshAssetOnDestroy);
+        Assert.Equal(face.Pointer, mesh.facesInternal.Single().Pointer);
+        Assert.Equal(faceList.Pointer, mesh.faces.Pointer);
+        Assert.Equal(2, mesh.sharedVerticesInternal.Length);
+        Assert.Equal(shared.Pointer, mesh.sharedTextures[0].Pointer);
+        Assert.Equal(new Vector3(1, 2, 3), mesh.positionsInternal[0]);
+        Assert.Null(mesh.sharedVertices);
+        Assert.Equal(store["sharedVertexLookup"], mesh.sharedVertexLookup.Pointer);
+        Assert.Null(mesh.sharedTextureLookup);
+        Assert.Equal(new[] { "SetSharedVertices:" + pairs.Pointer, "SetSharedTextures:0", "InvalidateSharedVertexLookup",
+            "InvalidateSharedTextureLookup", "InvalidateFaces", "InvalidateCaches" }, calls);
+    }
+
+    [Fact]
+    public void NativeExceptionsSurfaceAsIl2CppExceptionInBothInvokeForms()
+    {
+        NativeBody fails = _ => throw new InvalidOperationException("native side failed");
+        NativeHost.On(typeof(ComputedStyle), "NativeMethodInfoPtr_get_rotate_Public_get_Rotate_0", fails);
+        NativeHost.On(typeof(VisualElement), "NativeMethodInfoPtr_UnityEngine_UIElements_IResolvedStyle_get_width_Private_Virtual_Final_New_get_Single_0", fails);
+        NativeHost.On(typeof(ParticleSystem), "NativeMethodInfoPtr_GetManagedJobHandle_Internal_JobHandle_0", fails);
+        NativeHost.On(typeof(ProBuilderMesh), "NativeMethodInfoPtr_InvalidateCaches_Internal_Void_0", fails);
+        NativeHost.On(typeof(ObjectUtility), "NativeMethodInfoPtr_MakeStrippedCube_Public_Static_GameObject_0", fails);
+        NativeHost.On(typeof(Animator), "NativeMethodInfoPtr__ctor_Public_Void_0", fails);
+
+        // Calls that pass the exception slot as out, then as ref (ParticleSystem).
+        Action[] calls =
+        {
+            () => _ = new ComputedStyle(New(typeof(ComputedStyle))).rotate,
+            () => _ = new VisualElement(New(typeof(VisualElement))).ResolvedWidth,
+            () => _ = new ParticleSystem(New(typeof(ParticleSystem))).GetManagedJobHandle(),
+            () => new ProBuilderMesh(New(typeof(ProBuilderMesh))).InvalidateCaches(),
+            () => ObjectUtility.MakeStrippedCube(),
+            () => _ = new Animator(),
+        };
+        foreach (Action call in calls)
+            Assert.Contains("native side failed", Assert.Throws<Il2CppException>(call).Message);
+    }
+
+    [Fact]
+    public void NullKeywordThrowsBeforeTheNativeCall()
+    {
+        int called = 0;
+        NativeHost.On(typeof(Material), "NativeMethodInfoPtr_DisableLocalKeyword_Injected_Private_Void_byref_LocalKeyword_0", _ => { called++; return IntPtr.Zero; });
+        NativeHost.On(typeof(Material), "NativeMethodInfoPtr_IsLocalKeywordEnabled_Injected_Private_Boolean_byref_LocalKeyword_0", _ => { called++; return NativeHost.Box(true); });
+        var material = new Material(New(typeof(Material)));
+        LocalKeyword none = null;
+
+        Assert.Throws<NullReferenceException>(() => material.DisableLocalKeyword_Injected(ref none));
+        Assert.Throws<NullReferenceException>(() => material.IsLocalKeywordEnabled_Injected(ref none));
+        Assert.Equal(0, called);
+    }
+}
