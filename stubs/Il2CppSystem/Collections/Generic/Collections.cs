@@ -54,7 +54,7 @@ namespace Il2CppSystem.Collections.Generic
 
         public System.Collections.Generic.IEnumerator<T> GetEnumerator() => items.GetEnumerator();
 
-        IEnumerator IEnumerable.GetEnumerator() => items.GetEnumerator();
+        System.Collections.IEnumerator IEnumerable.GetEnumerator() => items.GetEnumerator();
     }
 
     public partial class Dictionary<TKey, TValue> : Object
