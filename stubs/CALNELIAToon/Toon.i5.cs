@@ -29,6 +29,7 @@ namespace CALNELIA.Toon
     internal static class NativeEnums
     {
         // The interop runtime finds an enum's native class by its original name.
+#pragma warning disable CA2255
         [ModuleInitializer]
         internal static void Register()
         {
@@ -36,5 +37,6 @@ namespace CALNELIA.Toon
             Il2CppClassPointerStore<Stencil>.NativeClassPtr = IL2CPP.GetIl2CppClass("MKToon.dll", "CALNELIA.Toon", "Stencil");
             Il2CppClassPointerStore<EnvironmentReflection>.NativeClassPtr = IL2CPP.GetIl2CppClass("MKToon.dll", "CALNELIA.Toon", "EnvironmentReflection");
         }
+#pragma warning restore CA2255
     }
 }
