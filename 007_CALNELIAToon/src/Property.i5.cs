@@ -13,7 +13,7 @@ namespace CALNELIA.Toon;
 /// virtually on the object's own class, so a subclass without its own override still reaches the
 /// native one.
 /// </summary>
-public class Property<T> : Il2CppSystem.Object
+public partial class Property<T> : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeMethodInfoPtr_GetValue_Public_Virtual_New_T_Material_0;
 
