@@ -221,12 +221,12 @@ namespace ChartAndGraph
 
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_ItemLabelsBase_GroupObject_0;
 
-			public unsafe ChartAndGraph.ItemLabelsBase Options
+			public unsafe global::ItemLabelsBase Options
 			{
 				get
 				{
 					IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ChartAndGraph.BarChart.LabelPositionInfo.NativeFieldInfoPtr_Options));
-					return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ChartAndGraph.ItemLabelsBase>(intPtr);
+					return (intPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::ItemLabelsBase>(intPtr);
 				}
 				set
 				{
@@ -265,7 +265,7 @@ namespace ChartAndGraph
 
 			[CallerCount(57)]
 			[CachedScanResults(RefRangeStart = 136, RefRangeEnd = 193, XrefRangeStart = 136, XrefRangeEnd = 193, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			public unsafe LabelPositionInfo(ChartAndGraph.ItemLabelsBase options, ChartAndGraph.BarChart.BarObject bar)
+			public unsafe LabelPositionInfo(global::ItemLabelsBase options, ChartAndGraph.BarChart.BarObject bar)
 				: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ChartAndGraph.BarChart.LabelPositionInfo>.NativeClassPtr))
 			{
 				// The two slots must keep the native parameter order, options first and then bar.
@@ -281,7 +281,7 @@ namespace ChartAndGraph
 
 			[CallerCount(2)]
 			[CachedScanResults(RefRangeStart = 499313, RefRangeEnd = 499315, XrefRangeStart = 499313, XrefRangeEnd = 499315, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			public unsafe LabelPositionInfo(ChartAndGraph.ItemLabelsBase options, ChartAndGraph.BarChart.GroupObject group)
+			public unsafe LabelPositionInfo(global::ItemLabelsBase options, ChartAndGraph.BarChart.GroupObject group)
 				: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ChartAndGraph.BarChart.LabelPositionInfo>.NativeClassPtr))
 			{
 				// Same layout as the bar overload, with the group in the second slot. A null
