@@ -152,6 +152,7 @@ namespace ChartAndGraph
     /// <summary>Read raw from native memory: two doubles.</summary>
     public partial struct DoubleVector2
     {
+        static DoubleVector2() => Il2CppClassPointerStore<DoubleVector2>.NativeClassPtr = IL2CPP.GetIl2CppClass("GraphAndChart.dll", "ChartAndGraph", "DoubleVector2");
         public double x, y;
         public DoubleVector2(double x, double y) { this.x = x; this.y = y; }
     }
