@@ -26,6 +26,11 @@ public static class Il2CppClassPointerStore<T>
         if (t.IsPrimitive || t == typeof(string) || t == typeof(decimal) || t == typeof(void))
             NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", t.Name);
         else if (!t.ContainsGenericParameters)
+        {
             RuntimeHelpers.RunClassConstructor(t.TypeHandle);
+            // A plain struct or enum of a library gets its class by name, as the runtime has one.
+            if (nativeClassPtr == IntPtr.Zero && t.IsValueType)
+                NativeClassPtr = IL2CPP.GetIl2CppClass(t.Assembly.GetName().Name + ".dll", t.Namespace ?? "", t.Name);
+        }
     }
 }
