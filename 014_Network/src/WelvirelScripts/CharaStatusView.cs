@@ -29,6 +29,8 @@ using MessagePack.Resolvers;
 using MessagePack.Unity.Extension;
 using Obi;
 using OneLineLocalization;
+using SV.CharaSelectScene;
+using SV.CommonUI.CharaSelect;
 using SculptingWithStyle.ColorPickerPro;
 using SteamHelper;
 using UIAnimator;

@@ -30,6 +30,7 @@ using MessagePack.Resolvers;
 using MessagePack.Unity.Extension;
 using Obi;
 using OneLineLocalization;
+using SV;
 using SculptingWithStyle.ColorPickerPro;
 using SteamHelper;
 using UIAnimator;

@@ -29,7 +29,7 @@ namespace SV.Additional
 			base.Init();
 		}
 
-		protected override void ValueToUI()
+		public override void ValueToUI()
 		{
 			var gameUserSettingData = Gsc.App.DataManager.ApplicationData.Setting.GraphicsUserSetting.SvCommandSetting;
 			
