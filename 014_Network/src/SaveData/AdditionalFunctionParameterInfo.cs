@@ -5,7 +5,7 @@ namespace SaveData
     {
         public bool IsAction;
 
-        public int Rate { get; set; }
+        public int Rate { get => _rate; set => _rate = value; }
 
         public int _rate;
 
