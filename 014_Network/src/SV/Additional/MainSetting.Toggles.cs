@@ -28,6 +28,11 @@ namespace SV.Additional
 		};
 
 		/// <summary>
+		/// The group handlers, also kept here so that they live as long as the panel.
+		/// </summary>
+		private Il2CppSystem.Action<Toggle, int>[] _handlers;
+
+		/// <summary>
 		/// The switches are the panel's toggles in hierarchy order; each group's handler stores the
 		/// value of the switch turned on.
 		/// </summary>
@@ -35,9 +40,9 @@ namespace SV.Additional
 		{
 			_tglMain ??= GetComponentsInChildren<Toggle>(true);
 			_canvasGroup ??= GetComponent<CanvasGroup>();
-			_toggleFunctionPair ??= groups.Select(g => new Il2CppSystem.ValueTuple<Il2CppReferenceArray<Toggle>, Il2CppSystem.Action<Toggle, int>>(
-				_tglMain.Skip(g.First).Take(g.Count).ToArray(),
-				new Action<Toggle, int>((_, n) => g.Store(setting, n)))).ToArray();
+			_handlers = groups.Select(g => (Il2CppSystem.Action<Toggle, int>)new Action<Toggle, int>((_, n) => g.Store(setting, n))).ToArray();
+			_toggleFunctionPair ??= groups.Select((g, i) => new Il2CppSystem.ValueTuple<Il2CppReferenceArray<Toggle>, Il2CppSystem.Action<Toggle, int>>(
+				_tglMain.Skip(g.First).Take(g.Count).ToArray(), _handlers[i])).ToArray();
 		}
 
 		/// <summary>
