@@ -53,8 +53,8 @@ namespace SV
 
 		/// <summary>
 		/// Shows the dialog until the player answers, then hands the answer to the observer and
-		/// hides it. A cancelled token hides it with no answer. load and save are the records the
-		/// subclass's views show.
+		/// hides it. It ends with no answer once the token is cancelled. load and save are the
+		/// records the subclass's views show.
 		/// </summary>
 		protected IEnumerator DialogCoroutine(IObserver<int> observer, SaveDataInfo load, SaveDataInfo save, CancellationToken token)
 		{
