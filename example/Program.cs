@@ -24,7 +24,7 @@ internal static class Program
         {
             ConstructorInfo cctor = type.TypeInitializer;
             if (cctor == null || type.ContainsGenericParameters) continue;
-            string part = partOf(cctor);
+            string part = PartOfType(type, partOf);
             initialized.TryAdd(part, 0);
             try
             {
@@ -68,6 +68,21 @@ internal static class Program
     {
         try { return assembly.GetTypes(); }
         catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); }
+    }
+
+    // A compiler-made type has no lines of its own: it belongs where its declaring type's lines are.
+    private static string PartOfType(Type type, Func<MethodBase, string> partOf)
+    {
+        for (Type t = type; t != null; t = t.DeclaringType)
+        {
+            const BindingFlags all = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+            foreach (MethodBase m in t.GetMethods(all).Cast<MethodBase>().Concat(t.GetConstructors(all)))
+            {
+                string part = partOf(m);
+                if (part != "Game") return part;
+            }
+        }
+        return "Game";
     }
 
     private static int LoadOrder(Attribute hook)
