@@ -34,6 +34,7 @@ public sealed class InterfaceCollectionFormatter<T> : MemoryPackFormatter<IColle
 		// argument cannot be resolved.
 		Il2CppClassPointerStore<InterfaceCollectionFormatter<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(genericType.MakeGenericType(typeArguments).TypeHandle.value);
 		IntPtr classPtr = Il2CppClassPointerStore<InterfaceCollectionFormatter<T>>.NativeClassPtr;
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
 		// Methods are found by metadata token, so these numbers must match the loaded
 		// MemoryPack.dll exactly; consecutive tokens follow the declaration order of Serialize,
 		// Deserialize and the constructor.
@@ -84,6 +85,7 @@ public sealed class InterfaceReadOnlyCollectionFormatter<T> : MemoryPackFormatte
 		});
 		Il2CppClassPointerStore<InterfaceReadOnlyCollectionFormatter<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(genericType.MakeGenericType(typeArguments).TypeHandle.value);
 		IntPtr classPtr = Il2CppClassPointerStore<InterfaceReadOnlyCollectionFormatter<T>>.NativeClassPtr;
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
 		// Tokens continue the same sequence; each wrapper depends on the token layout of the
 		// loaded assembly.
 		NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_byref_IReadOnlyCollection_1_T_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663676);
@@ -127,6 +129,7 @@ public sealed class InterfaceListFormatter<T> : MemoryPackFormatter<IList<T>>
 		});
 		Il2CppClassPointerStore<InterfaceListFormatter<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(genericType.MakeGenericType(typeArguments).TypeHandle.value);
 		IntPtr classPtr = Il2CppClassPointerStore<InterfaceListFormatter<T>>.NativeClassPtr;
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
 		NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_byref_IList_1_T_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663680);
 		NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_IList_1_T_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663681);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663682);
@@ -166,6 +169,7 @@ public sealed class InterfaceReadOnlyListFormatter<T> : MemoryPackFormatter<IRea
 		});
 		Il2CppClassPointerStore<InterfaceReadOnlyListFormatter<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(genericType.MakeGenericType(typeArguments).TypeHandle.value);
 		IntPtr classPtr = Il2CppClassPointerStore<InterfaceReadOnlyListFormatter<T>>.NativeClassPtr;
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
 		NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_byref_IReadOnlyList_1_T_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663684);
 		NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_IReadOnlyList_1_T_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663685);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663686);

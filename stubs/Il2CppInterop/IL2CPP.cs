@@ -50,8 +50,9 @@ public static unsafe class IL2CPP
     {
         NativeRuntime.ClassInfo c = NativeRuntime.Class(klass);
         if (c == null) return;
-        // Runs the native static initializer, where the host registered one.
-        IntPtr cctor = NativeRuntime.GetMethod(c, ".cctor", ".cctor", 0);
+        // Runs the native static initializer, where the host registered one; a generic class
+        // made at run time runs that of its definition.
+        IntPtr cctor = NativeRuntime.GetMethod(c.GenericDefinition ?? c, ".cctor", ".cctor", 0);
         NativeRuntime.Invoke(cctor, IntPtr.Zero, null, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

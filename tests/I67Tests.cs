@@ -1,0 +1,203 @@
+using System;
+using System.Collections.Generic;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using MemoryPack;
+using MemoryPack.Formatters;
+using MessagePack;
+using MessagePack.Formatters;
+using Xunit;
+using Il2CppCollections = Il2CppSystem.Collections.Generic;
+
+public unsafe class I67Tests
+{
+    private static T New<T>() where T : Il2CppObjectBase => (T)Activator.CreateInstance(typeof(T), NativeHost.NewObject(typeof(T)));
+
+    // Registers a body that records (self, arguments) and returns the given result.
+    private static List<IntPtr[]> Record(Type wrapper, string handle, int argCount, IntPtr result = default)
+    {
+        var calls = new List<IntPtr[]>();
+        NativeHost.On(wrapper, handle, c =>
+        {
+            var seen = new IntPtr[argCount + 1];
+            seen[0] = c.Self;
+            for (int i = 0; i < argCount; i++) seen[i + 1] = c.Arg(i);
+            calls.Add(seen);
+            return result;
+        });
+        return calls;
+    }
+
+    private static void SerializeAndDeserialize<V>(MemoryPackFormatter<V> formatter, string type) where V : Il2CppObjectBase
+    {
+        var writer = New<MemoryPackWriter>();
+        var reader = New<MemoryPackReader>();
+        V value = New<V>();
+        var serialized = Record(formatter.GetType(), $"NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_byref_{type}_1_T_0", 2);
+        var deserialized = Record(formatter.GetType(), $"NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_{type}_1_T_0", 2);
+
+        formatter.Serialize(ref writer, ref value);
+        formatter.Deserialize(ref reader, ref value);
+
+        Assert.Equal(new[] { formatter.Pointer, writer.Pointer, value.Pointer }, Assert.Single(serialized));
+        Assert.Equal(new[] { formatter.Pointer, reader.Pointer, value.Pointer }, Assert.Single(deserialized));
+    }
+
+    [Fact]
+    public void J09a_MemoryFormattersForwardWriterReaderAndValue()
+    {
+        SerializeAndDeserialize(new ArraySegmentFormatter<int>(), "ArraySegment");
+        SerializeAndDeserialize(new MemoryFormatter<int>(), "Memory");
+        SerializeAndDeserialize(new ReadOnlyMemoryFormatter<int>(), "ReadOnlyMemory");
+    }
+
+    [Fact]
+    public void J09a_NullValueFailsBeforeNativeAndNativeErrorSurfaces()
+    {
+        var formatter = new MemoryFormatter<long>();
+        var writer = New<MemoryPackWriter>();
+        var calls = Record(typeof(MemoryFormatter<long>), "NativeMethodInfoPtr_Serialize_Public_Virtual_Void_byref_MemoryPackWriter_byref_Memory_1_T_0", 2);
+        Il2CppSystem.Memory<long> missing = null;
+        Assert.Throws<NullReferenceException>(() => formatter.Serialize(ref writer, ref missing));
+        Assert.Empty(calls);
+
+        var reader = New<MemoryPackReader>();
+        var value = New<Il2CppSystem.Memory<long>>();
+        NativeHost.On(typeof(MemoryFormatter<long>), "NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_byref_MemoryPackReader_byref_Memory_1_T_0", _ => throw new FormatException("bad length"));
+        Assert.Contains("bad length", Assert.Throws<Il2CppException>(() => formatter.Deserialize(ref reader, ref value)).Message);
+    }
+
+    [Fact]
+    public void J09b_InterfaceFormattersRunNativeCtorWithAndWithoutComparer()
+    {
+        var list = Record(typeof(InterfaceListFormatter<int>), "NativeMethodInfoPtr__ctor_Public_Void_0", 0);
+        var made = new InterfaceListFormatter<int>();
+        Assert.Equal(made.Pointer, Assert.Single(list)[0]);
+        Assert.Equal("MemoryPack.Formatters.InterfaceListFormatter`1", NativeHost.ClassName(NativeHost.ClassOf(made.Pointer)));
+
+        // The native constructors keep the comparer they get in the equalityComparer field.
+        var comparer = New<Il2CppCollections.IEqualityComparer<int>>();
+        foreach (Type t in new[] { typeof(InterfaceDictionaryFormatter<int, string>), typeof(InterfaceReadOnlyDictionaryFormatter<int, string>) })
+        {
+            uint offset = IL2CPP.il2cpp_field_get_offset(NativeHost.Handle(t, "NativeFieldInfoPtr_equalityComparer"));
+            NativeHost.On(t, "NativeMethodInfoPtr__ctor_Public_Void_IEqualityComparer_1_TKey_0", c => { *(IntPtr*)(c.Self + (int)offset) = c.Arg(0); return IntPtr.Zero; });
+            var plain = Record(t, "NativeMethodInfoPtr__ctor_Public_Void_0", 0);
+
+            dynamic with = Activator.CreateInstance(t, comparer);
+            dynamic without = Activator.CreateInstance(t);
+
+            Assert.Equal(comparer.Pointer, ((Il2CppSystem.Object)with.equalityComparer).Pointer);
+            Assert.Null(without.equalityComparer);
+            Assert.Equal(((Il2CppSystem.Object)without).Pointer, Assert.Single(plain)[0]);
+        }
+    }
+
+    [Theory]
+    [InlineData(typeof(InterfaceCollectionFormatter<sbyte>))]
+    [InlineData(typeof(InterfaceReadOnlyCollectionFormatter<sbyte>))]
+    [InlineData(typeof(InterfaceListFormatter<sbyte>))]
+    [InlineData(typeof(InterfaceReadOnlyListFormatter<sbyte>))]
+    public void J09b_InterfaceFormatterRunsNativeClassInitOnFirstUse(Type formatter)
+    {
+        int ran = 0;
+        NativeHost.OnClassInit("MemoryPack.dll", "MemoryPack.Formatters", formatter.Name, _ => { ran++; return IntPtr.Zero; });
+
+        Activator.CreateInstance(formatter);
+
+        Assert.Equal(1, ran);
+    }
+
+    [Fact]
+    public void J20a_FormattersDeserializeSerializeAndShareInstance()
+    {
+        var reader = New<MessagePackReader>();
+        var writer = New<MessagePackWriter>();
+        var options = New<MessagePackSerializerOptions>();
+
+        // A primitive result is read from the boxed value.
+        var calls = Record(typeof(UInt16Formatter), "NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_UInt16_byref_MessagePackReader_MessagePackSerializerOptions_0", 2, NativeHost.Box((ushort)0xBEEF));
+        var uint16 = new UInt16Formatter();
+        Assert.Equal((ushort)0xBEEF, uint16.Deserialize(ref reader, options));
+        Assert.Equal(new[] { uint16.Pointer, reader.Pointer, options.Pointer }, Assert.Single(calls));
+
+        // A nullable goes in as its unboxed data and comes back as the returned box.
+        var nullable = new Il2CppSystem.Nullable<uint>(7u);
+        uint sent = 0;
+        NativeHost.On(typeof(NullableUInt32Formatter), "NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Nullable_1_UInt32_MessagePackSerializerOptions_0", c => { sent = *(bool*)c.Arg(1) ? *(uint*)(c.Arg(1) + 8) : 0; Assert.Equal(IntPtr.Zero, c.Arg(2)); return IntPtr.Zero; });
+        NativeHost.On(typeof(NullableUInt32Formatter), "NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Nullable_1_UInt32_byref_MessagePackReader_MessagePackSerializerOptions_0", _ => new Il2CppSystem.Nullable<uint>(9u).Pointer);
+        var formatter = new NullableUInt32Formatter();
+        formatter.Serialize(ref writer, nullable, null);
+        Assert.Equal(7u, sent);
+        Assert.Equal(9u, formatter.Deserialize(ref reader, options).Value);
+
+        // An array result comes back as the native array.
+        NativeHost.On(typeof(UInt32ArrayFormatter), "NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppStructArray_1_UInt32_byref_MessagePackReader_MessagePackSerializerOptions_0", _ => new Il2CppStructArray<uint>(new[] { 1u, 2u }).Pointer);
+        Assert.Equal(new[] { 1u, 2u }, new UInt32ArrayFormatter().Deserialize(ref reader, options).ToArray());
+
+        // Instance is the native static field, typed as the class or as the formatter interface.
+        NullableUInt32Formatter.Instance = formatter;
+        Assert.Same(formatter, NullableUInt32Formatter.Instance);
+        NativeHost.SetStatic(typeof(BigIntegerFormatter), "NativeFieldInfoPtr_Instance", formatter.Pointer);
+        Assert.Equal(formatter.Pointer, ((Il2CppSystem.Object)BigIntegerFormatter.Instance).Pointer);
+        BigIntegerFormatter.Instance = null;
+        Assert.Null(BigIntegerFormatter.Instance);
+    }
+
+    [Fact]
+    public void J20a_NullWriterFailsBeforeNativeAndNativeErrorSurfaces()
+    {
+        var calls = Record(typeof(NullableByteFormatter), "NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Nullable_1_Byte_MessagePackSerializerOptions_0", 3);
+        var formatter = new NullableByteFormatter();
+        MessagePackWriter none = null;
+        Assert.Throws<NullReferenceException>(() => formatter.Serialize(ref none, new Il2CppSystem.Nullable<byte>(1), null));
+        Assert.Empty(calls);
+
+        var reader = New<MessagePackReader>();
+        NativeHost.On(typeof(ByteFormatter), "NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Byte_byref_MessagePackReader_MessagePackSerializerOptions_0", _ => throw new InvalidOperationException("unexpected code"));
+        Assert.Contains("unexpected code", Assert.Throws<Il2CppException>(() => new ByteFormatter().Deserialize(ref reader, null)).Message);
+    }
+
+    [Fact]
+    public void J20b_WriterMarshalsItsArgumentsAndReturnsTheBytes()
+    {
+        const string Writer = "NativeMethodInfoPtr_";
+        var buffer = New<Il2CppSystem.Buffers.IBufferWriter<byte>>();
+        var ctor = Record(typeof(MessagePackWriter), Writer + "_ctor_Public_Void_IBufferWriter_1_Byte_0", 1);
+        var writer = new MessagePackWriter(buffer);
+        IntPtr data = IL2CPP.il2cpp_object_unbox(writer.Pointer);
+        Assert.Equal(new[] { data, buffer.Pointer }, Assert.Single(ctor));
+
+        var log = new List<string>();
+        NativeHost.On(typeof(MessagePackWriter), Writer + "WriteNil_Public_Void_0", c => { log.Add("nil " + (c.Self == data)); return IntPtr.Zero; });
+        NativeHost.On(typeof(MessagePackWriter), Writer + "Write_Public_Void_String_0", c => { log.Add("str " + c.String(0)); return IntPtr.Zero; });
+        NativeHost.On(typeof(MessagePackWriter), Writer + "Write_Public_Void_Il2CppStructArray_1_Byte_0", c => { log.Add("bin " + string.Join(",", new Il2CppStructArray<byte>(c.Arg(0)).ToArray())); return IntPtr.Zero; });
+        var span = New<Il2CppSystem.ReadOnlySpan<byte>>();
+        IntPtr spanData = IL2CPP.il2cpp_object_unbox(span.Pointer);
+        foreach (string m in new[] { "WriteRaw_Public_Void_ReadOnlySpan_1_Byte_0", "Write_Public_Void_ReadOnlySpan_1_Byte_0", "WriteString_Public_Void_ReadOnlySpan_1_Byte_0" })
+            NativeHost.On(typeof(MessagePackWriter), Writer + m, c => { log.Add("span " + (c.Arg(0) == spanData)); return IntPtr.Zero; });
+        NativeHost.On(typeof(MessagePackWriter), Writer + "Flush_Public_Void_0", _ => { log.Add("flush"); return IntPtr.Zero; });
+        NativeHost.On(typeof(MessagePackWriter), Writer + "FlushAndGetArray_Internal_Il2CppStructArray_1_Byte_0", _ => new Il2CppStructArray<byte>(new byte[] { 0xC0, 0xA1, 0x61 }).Pointer);
+
+        writer.WriteNil();
+        writer.Write("a");
+        writer.Write(new Il2CppStructArray<byte>(new byte[] { 1, 2 }));
+        writer.WriteRaw(span);
+        writer.Write(span);
+        writer.WriteString(span);
+        writer.Flush();
+        Assert.Equal(new[] { "nil True", "str a", "bin 1,2", "span True", "span True", "span True", "flush" }, log);
+        Assert.Equal(new byte[] { 0xC0, 0xA1, 0x61 }, writer.FlushAndGetArray().ToArray());
+
+        // Clone and the cancellation token: boxed results come back wrapped, a token goes in unboxed.
+        IntPtr clone = NativeHost.NewObject(typeof(MessagePackWriter)), token = NativeHost.NewObject(typeof(Il2CppSystem.Threading.CancellationToken));
+        var cloned = Record(typeof(MessagePackWriter), Writer + "Clone_Public_MessagePackWriter_IBufferWriter_1_Byte_0", 1, clone);
+        Record(typeof(MessagePackWriter), Writer + "get_CancellationToken_Public_get_CancellationToken_0", 0, token);
+        var set = Record(typeof(MessagePackWriter), Writer + "set_CancellationToken_Public_set_Void_CancellationToken_0", 1);
+        Assert.Equal(clone, writer.Clone(buffer).Pointer);
+        Assert.Equal(new[] { data, buffer.Pointer }, Assert.Single(cloned));
+        Assert.Equal(token, writer.CancellationToken.Pointer);
+        writer.CancellationToken = new Il2CppSystem.Threading.CancellationToken(token);
+        Assert.Equal(new[] { data, IL2CPP.il2cpp_object_unbox(token) }, Assert.Single(set));
+    }
+}
