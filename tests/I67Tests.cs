@@ -3,10 +3,14 @@ using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using LitMotion;
+using LitMotion.Extensions;
 using MemoryPack;
 using MemoryPack.Formatters;
 using MessagePack;
 using MessagePack.Formatters;
+using Obi;
+using UnityEngine;
 using Xunit;
 using Il2CppCollections = Il2CppSystem.Collections.Generic;
 
@@ -199,5 +203,144 @@ public unsafe class I67Tests
         Assert.Equal(token, writer.CancellationToken.Pointer);
         writer.CancellationToken = new Il2CppSystem.Threading.CancellationToken(token);
         Assert.Equal(new[] { data, IL2CPP.il2cpp_object_unbox(token) }, Assert.Single(set));
+    }
+
+    // Options and adapters of the motions below, as the native side names them.
+    public struct NoOptions { static NoOptions() => Il2CppClassPointerStore<NoOptions>.NativeClassPtr = IL2CPP.GetIl2CppClass("LitMotion.dll", "LitMotion", "NoOptions"); }
+    public struct FloatAdapter { static FloatAdapter() => Il2CppClassPointerStore<FloatAdapter>.NativeClassPtr = IL2CPP.GetIl2CppClass("LitMotion.dll", "LitMotion.Adapters", "FloatMotionAdapter"); }
+    public struct Vector2Adapter { static Vector2Adapter() => Il2CppClassPointerStore<Vector2Adapter>.NativeClassPtr = IL2CPP.GetIl2CppClass("LitMotion.dll", "LitMotion.Adapters", "Vector2MotionAdapter"); }
+
+    [Fact]
+    public void J19_BuilderConfiguresBindsAndSchedulesThroughNative()
+    {
+        Type type = typeof(MotionBuilder<float, NoOptions, FloatAdapter>);
+        var buffer = New<MotionBuilderBuffer<float, NoOptions>>();
+        var ctor = Record(type, "NativeMethodInfoPtr__ctor_Internal_Void_MotionBuilderBuffer_2_TValue_TOptions_0", 1);
+        var builder = new MotionBuilder<float, NoOptions, FloatAdapter>(buffer);
+        IntPtr data = IL2CPP.il2cpp_object_unbox(builder.Pointer);
+        Assert.Equal(new[] { data, buffer.Pointer }, Assert.Single(ctor));
+
+        var scheduler = New<IMotionScheduler>();
+        IntPtr configured = NativeHost.NewObject(type);
+        var with = Record(type, "NativeMethodInfoPtr_WithScheduler_Public_MotionBuilder_3_TValue_TOptions_TAdapter_IMotionScheduler_0", 1, configured);
+        Assert.Equal(configured, builder.WithScheduler(scheduler).Pointer);
+        Assert.Equal(new[] { data, scheduler.Pointer }, Assert.Single(with));
+
+        // The native motion calls the bound action with each value and hands back the handle.
+        float got = 0;
+        NativeHost.On(type, "NativeMethodInfoPtr_Bind_Public_MotionHandle_Action_1_TValue_0", c =>
+        {
+            c.Object<Il2CppSystem.Action<float>>(0).Invoke(0.25f);
+            return NativeHost.Box(new MotionHandle { Index = 3, Version = 4 });
+        });
+        MotionHandle bound = builder.Bind(new Il2CppSystem.Action<float>(v => got = v));
+        Assert.Equal((0.25f, 3, 4), (got, bound.Index, bound.Version));
+
+        var motion = New<MotionData<float, NoOptions>>();
+        var callbacks = New<MotionCallbackData>();
+        var scheduled = Record(type, "NativeMethodInfoPtr_Schedule_Internal_MotionHandle_IMotionScheduler_byref_MotionData_2_TValue_TOptions_byref_MotionCallbackData_0", 3, NativeHost.Box(new MotionHandle { Index = 5 }));
+        Assert.Equal(5, builder.Schedule(scheduler, ref motion, ref callbacks).Index);
+        Assert.Equal(new[] { data, scheduler.Pointer, motion.Pointer, callbacks.Pointer }, Assert.Single(scheduled));
+
+        var disposed = Record(type, "NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0", 0);
+        builder.Dispose();
+        Assert.Equal(data, Assert.Single(disposed)[0]);
+    }
+
+    [Fact]
+    public void J19_NullMotionDataFailsBeforeNativeAndNativeErrorSurfaces()
+    {
+        Type type = typeof(MotionBuilder<double, NoOptions, FloatAdapter>);
+        var builder = New<MotionBuilder<double, NoOptions, FloatAdapter>>();
+        var calls = Record(type, "NativeMethodInfoPtr_Schedule_Internal_MotionHandle_IMotionScheduler_byref_MotionData_2_TValue_TOptions_byref_MotionCallbackData_0", 3);
+        MotionData<double, NoOptions> none = null;
+        var callbacks = New<MotionCallbackData>();
+        Assert.Throws<NullReferenceException>(() => builder.Schedule(null, ref none, ref callbacks));
+        Assert.Empty(calls);
+
+        NativeHost.On(type, "NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0", _ => throw new InvalidOperationException("motion already disposed"));
+        Assert.Contains("motion already disposed", Assert.Throws<Il2CppException>(() => builder.Dispose()).Message);
+    }
+
+    [Fact]
+    public void J11_BindExtensionsCallTheNativeMethodClosedOverOptionsAndAdapter()
+    {
+        var methods = new List<IntPtr>();
+        var args = new List<IntPtr[]>();
+        NativeBody body = c => { methods.Add(c.Method); args.Add(new[] { c.Arg(0), c.Arg(1) }); return NativeHost.Box(new MotionHandle { Index = methods.Count }); };
+        IntPtr anchored = NativeHost.On(typeof(LitMotionRectTransformExtensions), "NativeMethodInfoPtr_BindToAnchoredPosition_Public_Static_MotionHandle_MotionBuilder_3_Vector2_TOptions_TAdapter_RectTransform_0", body);
+        IntPtr size = NativeHost.On(typeof(LitMotionRectTransformExtensions), "NativeMethodInfoPtr_BindToSizeDelta_Public_Static_MotionHandle_MotionBuilder_3_Vector2_TOptions_TAdapter_RectTransform_0", body);
+        IntPtr alpha = NativeHost.On(typeof(LitMotionUGUIExtensions), "NativeMethodInfoPtr_BindToCanvasGroupAlpha_Public_Static_MotionHandle_MotionBuilder_3_Single_TOptions_TAdapter_CanvasGroup_0", body);
+
+        var position = New<MotionBuilder<Vector2, NoOptions, Vector2Adapter>>();
+        var other = New<MotionBuilder<Vector2, int, long>>();
+        var fade = New<MotionBuilder<float, NoOptions, FloatAdapter>>();
+        var rect = New<RectTransform>();
+        var group = New<CanvasGroup>();
+
+        Assert.Equal(1, position.BindToAnchoredPosition(rect).Index);
+        Assert.Equal(2, other.BindToAnchoredPosition(rect).Index);
+        Assert.Equal(3, position.BindToSizeDelta(rect).Index);
+        Assert.Equal(4, fade.BindToCanvasGroupAlpha(group).Index);
+
+        // Each options/adapter pair gets its own closed method, none of them the open definition.
+        Assert.Equal(4, new HashSet<IntPtr>(methods).Count);
+        Assert.DoesNotContain(anchored, methods);
+        Assert.DoesNotContain(size, methods);
+        Assert.DoesNotContain(alpha, methods);
+        Assert.Equal(new[] { IL2CPP.il2cpp_object_unbox(position.Pointer), rect.Pointer }, args[0]);
+        Assert.Equal(new[] { IL2CPP.il2cpp_object_unbox(fade.Pointer), group.Pointer }, args[3]);
+
+        var closure = new LitMotionRectTransformExtensions.__c__0<NoOptions, Vector2Adapter>();
+        Assert.Equal("LitMotion.Extensions.LitMotionRectTransformExtensions/<>c__0`2", NativeHost.ClassName(NativeHost.ClassOf(closure.Pointer)));
+    }
+
+    [Fact]
+    public void J11_NullBuilderFailsBeforeNativeAndNativeErrorSurfaces()
+    {
+        int calls = 0;
+        NativeHost.On(typeof(LitMotionUGUIExtensions), "NativeMethodInfoPtr_BindToCanvasGroupAlpha_Public_Static_MotionHandle_MotionBuilder_3_Single_TOptions_TAdapter_CanvasGroup_0", _ => { calls++; throw new InvalidOperationException("no motion"); });
+        MotionBuilder<float, int, int> none = null;
+        Assert.Throws<NullReferenceException>(() => none.BindToCanvasGroupAlpha(null));
+        Assert.Equal(0, calls);
+        Assert.Contains("no motion", Assert.Throws<Il2CppException>(() => New<MotionBuilder<float, int, int>>().BindToCanvasGroupAlpha(null)).Message);
+    }
+
+    [Fact]
+    public void J17a_SolverHandsOutItsParticleListsAndRunsItsUpdate()
+    {
+        var solver = new ObiSolver(NativeHost.NewObject(typeof(ObiSolver)));
+        var phases = New<ObiNativeIntList>();
+        var orientations = New<ObiNativeQuaternionList>();
+        NativeHost.On(typeof(ObiSolver), "NativeMethodInfoPtr_get_phases_Public_get_ObiNativeIntList_0", c => c.Self == solver.Pointer ? phases.Pointer : IntPtr.Zero);
+        NativeHost.On(typeof(ObiSolver), "NativeMethodInfoPtr_get_orientationDeltas_Public_get_ObiNativeQuaternionList_0", _ => orientations.Pointer);
+        var updates = Record(typeof(ObiSolver), "NativeMethodInfoPtr_Update_Private_Void_0", 0);
+
+        Assert.Same(phases, solver.phases);
+        Assert.Same(orientations, solver.orientationDeltas);
+        Assert.Null(solver.diffusion);
+        solver.Update();
+        Assert.Equal(solver.Pointer, Assert.Single(updates)[0]);
+
+        NativeHost.On(typeof(ObiSolver), "NativeMethodInfoPtr_Update_Private_Void_0", _ => throw new InvalidOperationException("solver not initialized"));
+        Assert.Contains("solver not initialized", Assert.Throws<Il2CppException>(() => solver.Update()).Message);
+    }
+
+    [Fact]
+    public void J17b_QueryJobGivesCopiesOfItsContainersAndKeepsSimplexCounts()
+    {
+        var job = new CalculateQueryDistances();
+        job.simplexCounts = new SimplexCounts { pointCount = 1, edgeCount = 2, triangleCount = 3 };
+
+        IntPtr field = job.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeHost.Handle(typeof(CalculateQueryDistances), "NativeFieldInfoPtr_prevPositions"));
+        *(long*)field = 0x1234;
+        var positions = job.prevPositions;
+        *(long*)field = 0;
+
+        Assert.Equal(0x1234, *(long*)IL2CPP.il2cpp_object_unbox(positions.Pointer));
+        Assert.Equal(0, *(long*)IL2CPP.il2cpp_object_unbox(job.radii.Pointer));
+        Assert.Equal("Unity.Collections.NativeArray`1", NativeHost.ClassName(NativeHost.ClassOf(job.queryResults.Pointer)));
+        Assert.Equal("Unity.Collections.NativeList`1", NativeHost.ClassName(NativeHost.ClassOf(job.simplices.Pointer)));
+        Assert.Equal((1, 2, 3), (job.simplexCounts.pointCount, job.simplexCounts.edgeCount, job.simplexCounts.triangleCount));
     }
 }

@@ -15,7 +15,7 @@ namespace LitMotion.Extensions
     /// Extension methods that bind a LitMotion builder of Vector2 values to a RectTransform, each
     /// forwarding to the native implementation of the same method.
     /// </summary>
-    public static class LitMotionRectTransformExtensions
+    public static partial class LitMotionRectTransformExtensions
     {
         private static readonly nint NativeMethodInfoPtr_BindToAnchoredPosition_Public_Static_MotionHandle_MotionBuilder_3_Vector2_TOptions_TAdapter_RectTransform_0;
 
@@ -70,7 +70,7 @@ namespace LitMotion.Extensions
         /// </summary>
         [Serializable]
         [ObfuscatedName("LitMotion.Extensions.LitMotionRectTransformExtensions/<>c__0`2")]
-        public sealed class __c__0<TOptions, TAdapter> : Object where TOptions : new() where TAdapter : new()
+        public sealed partial class __c__0<TOptions, TAdapter> : Object where TOptions : new() where TAdapter : new()
         {
             private static readonly nint NativeFieldInfoPtr___9;
 
@@ -149,7 +149,7 @@ namespace LitMotion.Extensions
         /// </summary>
         [Serializable]
         [ObfuscatedName("LitMotion.Extensions.LitMotionRectTransformExtensions/<>c__9`2")]
-        public sealed class __c__9<TOptions, TAdapter> : Object where TOptions : new() where TAdapter : new()
+        public sealed partial class __c__9<TOptions, TAdapter> : Object where TOptions : new() where TAdapter : new()
         {
             private static readonly nint NativeFieldInfoPtr___9;
 
@@ -219,7 +219,7 @@ namespace LitMotion.Extensions
         /// One static slot per closed generic type, so every TOptions/TAdapter combination keeps
         /// its own native method pointer.
         /// </summary>
-        private sealed class MethodInfoStoreGeneric_BindToAnchoredPosition_Public_Static_MotionHandle_MotionBuilder_3_Vector2_TOptions_TAdapter_RectTransform_0<TOptions, TAdapter>
+        private sealed partial class MethodInfoStoreGeneric_BindToAnchoredPosition_Public_Static_MotionHandle_MotionBuilder_3_Vector2_TOptions_TAdapter_RectTransform_0<TOptions, TAdapter>
         {
             internal static nint Pointer;
         }
@@ -227,7 +227,7 @@ namespace LitMotion.Extensions
         /// <summary>
         /// Per-instantiation method pointer for the size-delta binding.
         /// </summary>
-        private sealed class MethodInfoStoreGeneric_BindToSizeDelta_Public_Static_MotionHandle_MotionBuilder_3_Vector2_TOptions_TAdapter_RectTransform_0<TOptions, TAdapter>
+        private sealed partial class MethodInfoStoreGeneric_BindToSizeDelta_Public_Static_MotionHandle_MotionBuilder_3_Vector2_TOptions_TAdapter_RectTransform_0<TOptions, TAdapter>
         {
             internal static nint Pointer;
         }

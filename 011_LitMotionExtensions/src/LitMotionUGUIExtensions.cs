@@ -16,7 +16,7 @@ namespace LitMotion.Extensions
     /// Extension methods that bind LitMotion builders to Unity UI components by forwarding to the
     /// native implementations.
     /// </summary>
-    public static class LitMotionUGUIExtensions
+    public static partial class LitMotionUGUIExtensions
     {
         /// <summary>
         /// Method info for the open generic definition; calls go through the per-instantiation
@@ -53,7 +53,7 @@ namespace LitMotion.Extensions
         /// </summary>
         [Serializable]
         [ObfuscatedName("LitMotion.Extensions.LitMotionUGUIExtensions/<>c__6`2")]
-        public sealed class __c__6<TOptions, TAdapter> : Object where TOptions : new() where TAdapter : new()
+        public sealed partial class __c__6<TOptions, TAdapter> : Object where TOptions : new() where TAdapter : new()
         {
             private static readonly nint NativeFieldInfoPtr___9;
 
@@ -125,7 +125,7 @@ namespace LitMotion.Extensions
         /// <summary>
         /// Each closed generic type gets its own static pointer slot for the alpha binding.
         /// </summary>
-        private sealed class MethodInfoStoreGeneric_BindToCanvasGroupAlpha_Public_Static_MotionHandle_MotionBuilder_3_Single_TOptions_TAdapter_CanvasGroup_0<TOptions, TAdapter>
+        private sealed partial class MethodInfoStoreGeneric_BindToCanvasGroupAlpha_Public_Static_MotionHandle_MotionBuilder_3_Single_TOptions_TAdapter_CanvasGroup_0<TOptions, TAdapter>
         {
             internal static nint Pointer;
         }
