@@ -19,12 +19,20 @@ internal static class Program
         Func<MethodBase, string> partOf = PartLocator(game);
         var initialized = new SortedDictionary<string, int>();
         var failures = new List<string>();
+        var generic = new SortedDictionary<string, int>();
 
         foreach (Type type in SafeTypes(game))
         {
             ConstructorInfo cctor = type.TypeInitializer;
-            if (cctor == null || type.ContainsGenericParameters) continue;
+            if (cctor == null) continue;
             string part = PartOfType(type, partOf);
+            initialized.TryAdd(part, 0);
+            // A generic class is initialized with its type arguments, on first use.
+            if (type.ContainsGenericParameters)
+            {
+                generic[part] = generic.GetValueOrDefault(part) + 1;
+                continue;
+            }
             initialized.TryAdd(part, 0);
             try
             {
@@ -58,7 +66,7 @@ internal static class Program
         }
 
         foreach (var (part, count) in initialized)
-            Console.WriteLine($"{part}: {count} classes initialized");
+            Console.WriteLine($"{part}: {count} classes initialized" + (generic.TryGetValue(part, out int g) ? $", {g} generic ones left for their first use" : ""));
         foreach (string failure in failures)
             Console.WriteLine("FAILED " + failure);
         return failures.Count == 0 ? 0 : 1;

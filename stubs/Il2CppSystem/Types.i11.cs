@@ -1,19 +1,10 @@
-// Stand-ins for base-library types (Il2CppSystem) that the wrappers pass or hold: CancellationToken,
+// Stand-ins for base-library types (Il2CppSystem) that the wrappers pass or hold:
 // IAsyncStateMachine, IO.Stream and IO.BinaryReader, and ValueTuple<T1, T2>, whose
 // items live in its native data so a tuple made in managed code reads back through the runtime.
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-
-namespace Il2CppSystem.Threading
-{
-    public sealed partial class CancellationToken : ValueType
-    {
-        static CancellationToken() => Il2CppClassPointerStore<CancellationToken>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Threading", "CancellationToken");
-        public CancellationToken(IntPtr pointer) : base(pointer) { }
-    }
-}
 
 namespace Il2CppSystem.Runtime.CompilerServices
 {
