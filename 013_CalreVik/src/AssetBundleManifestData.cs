@@ -1,5 +1,6 @@
 using System;
 using Cysharp.Threading.Tasks;
+using Fenvevex.YukkuRICO;
 using UnityEngine;
 
 [Serializable]
@@ -56,8 +57,7 @@ public partial class AssetBundleManifestData : AssetBundleData
 	}
 
 	/// <summary>
-	/// With a manifest set, the loaded package is looked up by the manifest name, not the bundle
-	/// name.
+	/// With a manifest set, the bundle is looked up among those loaded through that manifest.
 	/// </summary>
 	public override LoadedAssetBundle LoadedBundle
 	{
@@ -65,22 +65,22 @@ public partial class AssetBundleManifestData : AssetBundleData
 		{
 			if (!this.isEmpty)
 			{
-				return AssetBundleManager.GetLoadedAssetBundle(this.manifest);
+				return AssetBundleManager.GetLoadedAssetBundle(this.AssetBundleName, this.manifest);
 			}
 			return base.LoadedBundle;
 		}
 	}
 
 	/// <summary>
-	/// With a manifest set, this loads every asset of the manifest bundle, the same call
-	/// LoadAllBundle makes. The asset name is not used.
+	/// With a manifest set, this loads the asset (every asset of the type when IsAllLoad) from the
+	/// bundle through that manifest.
 	/// </summary>
 	public override AssetBundleLoadAssetOperation LoadBundle<T>()
 	{
 		AssetBundleLoadAssetOperation assetBundleLoadAssetOperation;
 		if (!this.isEmpty)
 		{
-			assetBundleLoadAssetOperation = AssetBundleManager.LoadAllAssetAsync<T>(this.manifest);
+			assetBundleLoadAssetOperation = AssetBundleManager.LoadAsset(this, typeof(T));
 		}
 		else
 		{
@@ -103,7 +103,7 @@ public partial class AssetBundleManifestData : AssetBundleData
 		AssetBundleLoadAssetOperation assetBundleLoadAssetOperation;
 		if (!this.isEmpty)
 		{
-			assetBundleLoadAssetOperation = AssetBundleManager.LoadAllAssetAsync<T>(this.manifest);
+			assetBundleLoadAssetOperation = AssetBundleManager.LoadAllAsset(this, typeof(T));
 		}
 		else
 		{

@@ -20,6 +20,7 @@ namespace Fenvevex.YukkuRICO
         /// Runs at most once per session: once Initialize has set the flag, later calls return
         /// before any manager or component is registered again.
         /// </summary>
+        [RuntimeInitializeOnLoadMethod( RuntimeInitializeLoadType.BeforeSceneLoad )]
         private static void InitializeBeforeSceneLoad()
         {
             if ( Initialized )
@@ -187,6 +188,7 @@ namespace Fenvevex.YukkuRICO
             // This runs after lower-casing, so "so/" becomes "Sc/" with a capital S, and that is
             // the exact key used.
             assetBundleName = assetBundleName.Replace( "SO/".ToLower(), "Sc/" );
+            assetBundleName = AssetBundleManager.RemapVariantName( assetBundleName, manifestAssetBundleName );
 
             if ( manifestAssetBundle == null )
             {
@@ -420,7 +422,7 @@ namespace Fenvevex.YukkuRICO
             }
 
             var uri = manifestAssetBundle.AssetBundle.baseUri + assetBundleName;
-            var www = UnityWebRequestAssetBundle.GetAssetBundle( uri, manifestAssetBundle.Hash, manifestAssetBundle.Crc );
+            var www = UnityWebRequestAssetBundle.GetAssetBundle( uri, manifestAssetBundle[ assetBundleName ].Hash, manifestAssetBundle[ assetBundleName ].Crc );
             if ( www == null )
             {
                 return Failed();
@@ -436,8 +438,7 @@ namespace Fenvevex.YukkuRICO
                 return Failed();
             }
 
-            // Stored under the remapped name. GetLoadedAssetBundle remaps nothing, so a lookup by
-            // the unremapped name may miss it.
+            // Stored under the remapped name, which GetLoadedAssetBundle looks up as well.
             manifestAssetBundle.AssetBundle.Set( assetBundleName, bundlePack.Hash, bundlePack.Crc, bundlePack );
             DebugLogger.Log( $"LoadAssetBundleInternal：{assetBundleName}" );
             return true;
@@ -504,7 +505,7 @@ namespace Fenvevex.YukkuRICO
 
                 var uri = manifestAssetBundle.AssetBundle.baseUri + assetBundleName;
 
-                var www = UnityWebRequestAssetBundle.GetAssetBundle( uri, manifestAssetBundle.Hash, manifestAssetBundle.Crc );
+                var www = UnityWebRequestAssetBundle.GetAssetBundle( uri, manifestAssetBundle[ assetBundleName ].Hash, manifestAssetBundle[ assetBundleName ].Crc );
                 if ( www == null )
                 {
                     await UTKls.To;
