@@ -50,7 +50,7 @@ namespace UnityEngine
                     case "CRC": bundle.crc = uint.Parse(f[1]); break;
                     case "asset": bundle.assets.Add((f[1], f.Length > 2 ? f[2] : nameof(Object))); break;
                     case "scene": bundle.scenes.Add(f[1]); break;
-                    case "bundle": (bundle.manifest ??= new AssetBundleManifest()).Add(f[1], f.Length > 2 ? Hash128.Parse(f[2]) : default, f.Skip(3).ToArray()); break;
+                    case "bundle": (bundle.manifest ??= new AssetBundleManifest()).Add(f[1], f.Length > 2 ? Hash128.Parse(f[2]) : default, f.Skip(3).Where(d => d.Length > 0).ToArray()); break;
                 }
             }
             error = bundle.name == null ? "Failed to decompress data for the AssetBundle"
