@@ -206,12 +206,12 @@ public class I9Tests
     {
         var op = new AssetBundleLoadAssetOperation("b", "a", null, typeof(Sprite));
         var data = new AssetBundleManifestData("b", "a", "m");
-        Il2CppSystem.Type type = null;
+        Il2CppSystem.Type type = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Sprite>.NativeClassPtr));
         var seen = new List<string>();
         Type wrapper = typeof(SATS.AssetBundleManager);
         NativeHost.On(wrapper, "NativeMethodInfoPtr_LoadAsset_Public_Static_AssetBundleLoadAssetOperation_String_String_Type_String_0", call =>
         {
-            seen.AddRange(new[] { call.String(0), call.String(1), call.Arg(2).ToString(), call.String(3) });
+            seen.AddRange(new[] { call.String(0), call.String(1), call.Object<Il2CppSystem.Type>(2).Name, call.String(3) });
             return op.Pointer;
         });
         NativeHost.On(wrapper, "NativeMethodInfoPtr_LoadAllAsset_Public_Static_AssetBundleLoadAssetOperation_AssetBundleManifestData_Type_0",
@@ -226,7 +226,7 @@ public class I9Tests
         NativeHost.On(wrapper, "NativeMethodInfoPtr_get_asyncLoadingList_Private_Static_get_HashSet_1_String_0", _ => IntPtr.Zero);
 
         Assert.Same(op, SATS.AssetBundleManager.LoadAsset("b", "a", type, "m"));
-        Assert.Equal(new[] { "b", "a", "0", "m" }, seen);
+        Assert.Equal(new[] { "b", "a", "Sprite", "m" }, seen);
         Assert.Same(op, SATS.AssetBundleManager.LoadAllAsset(data, type));
         Assert.Null(SATS.AssetBundleManager.LoadAllAsset(new AssetBundleManifestData("x", null, null), type));
         Assert.True(SATS.AssetBundleManager.IsAsyncLoading("busy"));
