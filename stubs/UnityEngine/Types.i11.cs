@@ -1,5 +1,5 @@
-// Stand-ins for engine types that the wrappers hand over or hold: CanvasGroup,
-// PropertyAttribute, Application and SceneManagement.Scene (a blittable handle read in place).
+// Stand-ins for engine types that the wrappers hand over or hold: CanvasGroup and
+// PropertyAttribute.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -16,20 +16,6 @@ namespace UnityEngine
     {
         static PropertyAttribute() => Il2CppClassPointerStore<PropertyAttribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "PropertyAttribute");
         public PropertyAttribute(IntPtr pointer) : base(pointer) { }
-    }
-
-    public sealed partial class Application : Il2CppSystem.Object
-    {
-        static Application() => Il2CppClassPointerStore<Application>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Application");
-        public Application(IntPtr pointer) : base(pointer) { }
-    }
-}
-
-namespace UnityEngine.SceneManagement
-{
-    public partial struct Scene
-    {
-        public int m_Handle;
     }
 }
 
