@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.Injection;
 /// Each method forwards its call to the game's native code and returns the native result. Native
 /// exceptions are rethrown as managed ones before any return value is read.
 /// </summary>
-public static class NullCheck
+public static partial class NullCheck
 {
     /// <summary>
     /// One method-info pointer per native overload. The field name encodes the signature, so an
@@ -215,7 +215,7 @@ public static class NullCheck
     /// This store is keyed on both pair type arguments. KeyValuePair&lt;int, string&gt; and
     /// KeyValuePair&lt;string, int&gt; each get a separate pointer.
     /// </summary>
-    private sealed class MethodInfoStoreGeneric_IsNull_Public_Static_Boolean_KeyValuePair_2_T_TU_0<T, TU>
+    private sealed partial class MethodInfoStoreGeneric_IsNull_Public_Static_Boolean_KeyValuePair_2_T_TU_0<T, TU>
     {
         public static IntPtr Pointer;
     }
@@ -234,17 +234,17 @@ public static class NullCheck
     /// The Component and GameObject overloads of GetOrAddComponent have separate stores because
     /// their native methods differ.
     /// </summary>
-    private sealed class MethodInfoStoreGeneric_GetOrAddComponent_Public_Static_T_Component_0<T>
+    private sealed partial class MethodInfoStoreGeneric_GetOrAddComponent_Public_Static_T_Component_0<T>
     {
         public static IntPtr Pointer;
     }
 
-    private sealed class MethodInfoStoreGeneric_GetOrAddComponent_Public_Static_T_GameObject_0<T>
+    private sealed partial class MethodInfoStoreGeneric_GetOrAddComponent_Public_Static_T_GameObject_0<T>
     {
         public static IntPtr Pointer;
     }
 
-    private sealed class MethodInfoStoreGeneric_IsNullOrEmpty_Public_Static_Boolean_IReadOnlyCollection_1_T_0<T>
+    private sealed partial class MethodInfoStoreGeneric_IsNullOrEmpty_Public_Static_Boolean_IReadOnlyCollection_1_T_0<T>
     {
         public static IntPtr Pointer;
     }
@@ -273,7 +273,7 @@ public static class NullCheck
     /// This store is for the Nullable overload only. The plain T overload has its own store, so the
     /// two never share a method pointer.
     /// </summary>
-    private sealed class MethodInfoStoreGeneric_SafeProc_Public_Static_Boolean_Nullable_1_T_Action_1_T_0<T>
+    private sealed partial class MethodInfoStoreGeneric_SafeProc_Public_Static_Boolean_Nullable_1_T_Action_1_T_0<T>
     {
         public static IntPtr Pointer;
     }

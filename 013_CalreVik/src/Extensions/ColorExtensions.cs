@@ -13,7 +13,7 @@ namespace CalreVik.Extensions;
 /// Static wrappers that forward to native static methods through il2cpp_runtime_invoke. Each call
 /// depends on its method pointer below.
 /// </summary>
-public static class ColorExtensions
+public static partial class ColorExtensions
 {
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 588316, XrefRangeEnd = 588335, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

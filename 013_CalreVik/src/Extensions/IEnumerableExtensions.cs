@@ -7,7 +7,7 @@ using Il2CppSystem.Collections.Generic;
 
 namespace CalreVik.Extensions;
 
-public static class IEnumerableExtensions
+public static partial class IEnumerableExtensions
 {
     private static readonly IntPtr NativeMethodInfoPtr_MinBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TResult_0;
     private static readonly IntPtr NativeMethodInfoPtr_MinElementsBy_Public_Static_IEnumerable_1_TSource_IEnumerable_1_TSource_Func_2_TSource_TResult_0;
@@ -77,7 +77,7 @@ public static class IEnumerableExtensions
     /// Wraps the native helper object holding the selector and the current key for MinBy.
     /// </summary>
     [ObfuscatedName("CalreVik.Extensions.IEnumerableExtensions/<>c__DisplayClass0_0`2")]
-    public sealed class MinByClosure<TSource, TResult> : Il2CppSystem.Object
+    public sealed partial class MinByClosure<TSource, TResult> : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeFieldInfoPtr_selector;
         private static readonly IntPtr NativeFieldInfoPtr_value;
@@ -107,10 +107,10 @@ public static class IEnumerableExtensions
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selector);
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selector);
                 // The field holds an object reference, so it is read as a pointer and wrapped only
                 // when non-zero.
-                IntPtr pointer = *(IntPtr*)field;
+                IntPtr pointer = *(IntPtr*)@field;
                 return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<TSource, TResult>>(pointer);
             }
             set
@@ -126,10 +126,10 @@ public static class IEnumerableExtensions
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value);
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value);
                 // Here the pointer addresses the field itself, so the value is read in place and
                 // not unboxed.
-                return IL2CPP.PointerToValueGeneric<TResult>(field, true, false);
+                return IL2CPP.PointerToValueGeneric<TResult>(@field, true, false);
             }
         }
     }
@@ -138,7 +138,7 @@ public static class IEnumerableExtensions
     /// Same layout as MinByClosure, for MinElementsBy.
     /// </summary>
     [ObfuscatedName("CalreVik.Extensions.IEnumerableExtensions/<>c__DisplayClass1_0`2")]
-    public sealed class MinElementsByClosure<TSource, TResult> : Il2CppSystem.Object
+    public sealed partial class MinElementsByClosure<TSource, TResult> : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeFieldInfoPtr_selector;
         private static readonly IntPtr NativeFieldInfoPtr_value;
@@ -161,8 +161,8 @@ public static class IEnumerableExtensions
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selector);
-                IntPtr pointer = *(IntPtr*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selector);
+                IntPtr pointer = *(IntPtr*)@field;
                 return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<TSource, TResult>>(pointer);
             }
             set
@@ -176,8 +176,8 @@ public static class IEnumerableExtensions
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value);
-                return IL2CPP.PointerToValueGeneric<TResult>(field, true, false);
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value);
+                return IL2CPP.PointerToValueGeneric<TResult>(@field, true, false);
             }
         }
     }
@@ -186,7 +186,7 @@ public static class IEnumerableExtensions
     /// Same layout as MinByClosure, for MaxBy.
     /// </summary>
     [ObfuscatedName("CalreVik.Extensions.IEnumerableExtensions/<>c__DisplayClass2_0`2")]
-    public sealed class MaxByClosure<TSource, TResult> : Il2CppSystem.Object
+    public sealed partial class MaxByClosure<TSource, TResult> : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeFieldInfoPtr_selector;
         private static readonly IntPtr NativeFieldInfoPtr_value;
@@ -209,8 +209,8 @@ public static class IEnumerableExtensions
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selector);
-                IntPtr pointer = *(IntPtr*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selector);
+                IntPtr pointer = *(IntPtr*)@field;
                 return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<TSource, TResult>>(pointer);
             }
             set
@@ -224,8 +224,8 @@ public static class IEnumerableExtensions
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value);
-                return IL2CPP.PointerToValueGeneric<TResult>(field, true, false);
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value);
+                return IL2CPP.PointerToValueGeneric<TResult>(@field, true, false);
             }
         }
     }
@@ -234,7 +234,7 @@ public static class IEnumerableExtensions
     /// Same layout as MinByClosure, for MaxElementsBy.
     /// </summary>
     [ObfuscatedName("CalreVik.Extensions.IEnumerableExtensions/<>c__DisplayClass3_0`2")]
-    public sealed class MaxElementsByClosure<TSource, TResult> : Il2CppSystem.Object
+    public sealed partial class MaxElementsByClosure<TSource, TResult> : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeFieldInfoPtr_selector;
         private static readonly IntPtr NativeFieldInfoPtr_value;
@@ -257,8 +257,8 @@ public static class IEnumerableExtensions
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selector);
-                IntPtr pointer = *(IntPtr*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selector);
+                IntPtr pointer = *(IntPtr*)@field;
                 return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<TSource, TResult>>(pointer);
             }
             set
@@ -272,8 +272,8 @@ public static class IEnumerableExtensions
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value);
-                return IL2CPP.PointerToValueGeneric<TResult>(field, true, false);
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value);
+                return IL2CPP.PointerToValueGeneric<TResult>(@field, true, false);
             }
         }
     }
@@ -282,22 +282,22 @@ public static class IEnumerableExtensions
     /// Generic static fields exist once per closed type, so this holds a separate method pointer
     /// for every TSource/TResult pair.
     /// </summary>
-    private sealed class MethodInfoStoreGeneric_MinBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TResult_0<TSource, TResult>
+    private sealed partial class MethodInfoStoreGeneric_MinBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TResult_0<TSource, TResult>
     {
         internal static IntPtr Pointer;
     }
 
-    private sealed class MethodInfoStoreGeneric_MinElementsBy_Public_Static_IEnumerable_1_TSource_IEnumerable_1_TSource_Func_2_TSource_TResult_0<TSource, TResult>
+    private sealed partial class MethodInfoStoreGeneric_MinElementsBy_Public_Static_IEnumerable_1_TSource_IEnumerable_1_TSource_Func_2_TSource_TResult_0<TSource, TResult>
     {
         internal static IntPtr Pointer;
     }
 
-    private sealed class MethodInfoStoreGeneric_MaxBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TResult_0<TSource, TResult>
+    private sealed partial class MethodInfoStoreGeneric_MaxBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TResult_0<TSource, TResult>
     {
         internal static IntPtr Pointer;
     }
 
-    private sealed class MethodInfoStoreGeneric_MaxElementsBy_Public_Static_IEnumerable_1_TSource_IEnumerable_1_TSource_Func_2_TSource_TResult_0<TSource, TResult>
+    private sealed partial class MethodInfoStoreGeneric_MaxElementsBy_Public_Static_IEnumerable_1_TSource_IEnumerable_1_TSource_Func_2_TSource_TResult_0<TSource, TResult>
     {
         internal static IntPtr Pointer;
     }

@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace CalreVik.Extensions;
 
-public static class LinqExtensions
+public static partial class LinqExtensions
 {
     private static readonly IntPtr NativeMethodInfoPtr_IntersectAny_Public_Static_Boolean_IEnumerable_1_T_IEnumerable_1_T_IEqualityComparer_1_T_0;
 
@@ -29,7 +29,7 @@ public static class LinqExtensions
     /// <summary>
     /// One method pointer per closed T, since generic statics are per instantiation.
     /// </summary>
-    private sealed class MethodInfoStoreGeneric_IntersectAny_Public_Static_Boolean_IEnumerable_1_T_IEnumerable_1_T_IEqualityComparer_1_T_0<T>
+    private sealed partial class MethodInfoStoreGeneric_IntersectAny_Public_Static_Boolean_IEnumerable_1_T_IEnumerable_1_T_IEqualityComparer_1_T_0<T>
     {
         internal static IntPtr Pointer;
     }

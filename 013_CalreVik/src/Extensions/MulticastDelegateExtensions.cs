@@ -7,7 +7,7 @@ using CalreVik;
 
 namespace CalreVik.Extensions;
 
-public static class MulticastDelegateExtensions
+public static partial class MulticastDelegateExtensions
 {
 	[CallerCount(0)]
 	public unsafe static int GetLength(this Il2CppSystem.MulticastDelegate self)

@@ -18,7 +18,7 @@ namespace CalreVik.Extensions
     /// rethrows any native exception, then converts the returned object pointer back to a managed
     /// value.
     /// </summary>
-    public static class NullCheck
+    public static partial class NullCheck
     {
         /// <summary>
         /// Per-method native handles for the non-generic overloads. They are readonly, so they can
@@ -135,7 +135,7 @@ namespace CalreVik.Extensions
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 589349, XrefRangeEnd = 589362, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static T GetOrAddComponent<T>(this Component component) where T : Component
+        public unsafe static T GetOrAddComponent<T>(this UnityEngine.Component component) where T : UnityEngine.Component
         {
             // The store is keyed by T, so each component type needs its own handle filled in
             // before first use.
@@ -156,7 +156,7 @@ namespace CalreVik.Extensions
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 589362, XrefRangeEnd = 589383, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static T GetOrAddComponent<T>(this GameObject gameObject) where T : Component
+        public unsafe static T GetOrAddComponent<T>(this GameObject gameObject) where T : UnityEngine.Component
         {
             IntPtr methodPointer = NullCheck.MethodInfoStoreGeneric_GetOrAddComponent_Public_Static_T_GameObject_0<T>.Pointer;
             IntPtr exception;
@@ -388,7 +388,7 @@ namespace CalreVik.Extensions
             public static IntPtr Pointer;
         }
 
-        private static class MethodInfoStoreGeneric_IsNull_Public_Static_Boolean_KeyValuePair_2_T_TU_0<T, TU>
+        private static partial class MethodInfoStoreGeneric_IsNull_Public_Static_Boolean_KeyValuePair_2_T_TU_0<T, TU>
         {
             public static IntPtr Pointer;
         }
@@ -403,62 +403,62 @@ namespace CalreVik.Extensions
             public static IntPtr Pointer;
         }
 
-        private static class MethodInfoStoreGeneric_GetOrAddComponent_Public_Static_T_Component_0<T>
+        private static partial class MethodInfoStoreGeneric_GetOrAddComponent_Public_Static_T_Component_0<T>
         {
             public static IntPtr Pointer;
         }
 
-        private static class MethodInfoStoreGeneric_GetOrAddComponent_Public_Static_T_GameObject_0<T>
+        private static partial class MethodInfoStoreGeneric_GetOrAddComponent_Public_Static_T_GameObject_0<T>
         {
             public static IntPtr Pointer;
         }
 
-        private static class MethodInfoStoreGeneric_IsNullOrEmpty_Public_Static_Boolean_Il2CppArrayBase_1_T_0<T>
+        private static partial class MethodInfoStoreGeneric_IsNullOrEmpty_Public_Static_Boolean_Il2CppArrayBase_1_T_0<T>
         {
             public static IntPtr Pointer;
         }
 
-        private static class MethodInfoStoreGeneric_IsNullOrEmpty_Public_Static_Boolean_IList_1_T_0<T>
+        private static partial class MethodInfoStoreGeneric_IsNullOrEmpty_Public_Static_Boolean_IList_1_T_0<T>
         {
             public static IntPtr Pointer;
         }
 
-        private static class MethodInfoStoreGeneric_IsNullOrEmpty_Public_Static_Boolean_List_1_T_0<T>
+        private static partial class MethodInfoStoreGeneric_IsNullOrEmpty_Public_Static_Boolean_List_1_T_0<T>
         {
             public static IntPtr Pointer;
         }
 
-        private static class MethodInfoStoreGeneric_IsNullOrEmpty_Public_Static_Boolean_Dictionary_2_TKey_TSource_0<TKey, TSource>
+        private static partial class MethodInfoStoreGeneric_IsNullOrEmpty_Public_Static_Boolean_Dictionary_2_TKey_TSource_0<TKey, TSource>
         {
             public static IntPtr Pointer;
         }
 
-        private static class MethodInfoStoreGeneric_IsNullOrEmpty_Public_Static_Boolean_SortedDictionary_2_TKey_TSource_0<TKey, TSource>
+        private static partial class MethodInfoStoreGeneric_IsNullOrEmpty_Public_Static_Boolean_SortedDictionary_2_TKey_TSource_0<TKey, TSource>
         {
             public static IntPtr Pointer;
         }
 
-        private static class MethodInfoStoreGeneric_IsNullOrEmpty_Public_Static_Boolean_ReadOnlyCollection_1_T_0<T>
+        private static partial class MethodInfoStoreGeneric_IsNullOrEmpty_Public_Static_Boolean_ReadOnlyCollection_1_T_0<T>
         {
             public static IntPtr Pointer;
         }
 
-        private static class MethodInfoStoreGeneric_IsNullOrEmpty_Public_Static_Boolean_ReadOnlyDictionary_2_TKey_TSource_0<TKey, TSource>
+        private static partial class MethodInfoStoreGeneric_IsNullOrEmpty_Public_Static_Boolean_ReadOnlyDictionary_2_TKey_TSource_0<TKey, TSource>
         {
             public static IntPtr Pointer;
         }
 
-        private static class MethodInfoStoreGeneric_IsNullOrEmpty_Public_Static_Boolean_Queue_1_T_0<T>
+        private static partial class MethodInfoStoreGeneric_IsNullOrEmpty_Public_Static_Boolean_Queue_1_T_0<T>
         {
             public static IntPtr Pointer;
         }
 
-        private static class MethodInfoStoreGeneric_IsNullOrEmpty_Public_Static_Boolean_Stack_1_T_0<T>
+        private static partial class MethodInfoStoreGeneric_IsNullOrEmpty_Public_Static_Boolean_Stack_1_T_0<T>
         {
             public static IntPtr Pointer;
         }
 
-        private static class MethodInfoStoreGeneric_IsNullOrEmpty_Public_Static_Boolean_IReadOnlyCollection_1_T_0<T>
+        private static partial class MethodInfoStoreGeneric_IsNullOrEmpty_Public_Static_Boolean_IReadOnlyCollection_1_T_0<T>
         {
             public static IntPtr Pointer;
         }

@@ -8,7 +8,7 @@ namespace CalreVik.Extensions;
 /// <summary>
 /// Extension methods that forward each call to the native runtime through its method info handles.
 /// </summary>
-public static class TransformExtensions
+public static partial class TransformExtensions
 {
     private static readonly nint NativeMethodInfoPtr_Children_Public_Static_List_1_Transform_Transform_0;
 

@@ -5,7 +5,7 @@ using UnityEngine.UI;
 
 namespace CalreVik.Extensions;
 
-public static class UIExtensions
+public static partial class UIExtensions
 {
 	private static readonly nint NativeFieldInfoPtr__toggleEmptyEvent;
 

@@ -13,7 +13,7 @@ namespace CalreVik.Unity.Component;
 /// Static extension helpers; each overload forwards self and target to a distinct native static
 /// method chosen by the exact pair of parameter types.
 /// </summary>
-public static class DontDestroyParentEX
+public static partial class DontDestroyParentEX
 {
 	private static readonly nint NativeMethodInfoPtr_DontDestroyOnNextLoad_Public_Static_Void_GameObject_GameObject_0;
 

@@ -1,0 +1,26 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace CalreVik.Unity.UI;
+
+/// <summary>
+/// The game's text component: an engine UI Text bound to its own native class. Native code hands
+/// it out as a wrapper; managed scripts set its text like any Text.
+/// </summary>
+public partial class UIText : UnityEngine.UI.Text
+{
+	static UIText()
+	{
+		Il2CppClassPointerStore<UIText>.NativeClassPtr = IL2CPP.GetIl2CppClass("IL.dll", "CalreVik.Unity.UI", "UIText");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UIText>.NativeClassPtr);
+	}
+
+	public UIText(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	public UIText()
+	{
+	}
+}
