@@ -9,4 +9,6 @@ public partial class Attribute : Object
     static Attribute() => Il2CppClassPointerStore<Attribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Attribute");
 
     public Attribute(IntPtr pointer) : base(pointer) { }
+
+    protected Attribute() { }
 }

@@ -1,5 +1,4 @@
-// Stand-ins for engine types that the wrappers hand over or hold: CanvasGroup and
-// PropertyAttribute.
+// Stand-in for the engine's CanvasGroup, which the wrappers hand over or hold.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -12,11 +11,6 @@ namespace UnityEngine
         public CanvasGroup() { }
     }
 
-    public partial class PropertyAttribute : Il2CppSystem.Attribute
-    {
-        static PropertyAttribute() => Il2CppClassPointerStore<PropertyAttribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "PropertyAttribute");
-        public PropertyAttribute(IntPtr pointer) : base(pointer) { }
-    }
 }
 
 namespace UnityEngine.CoreModule { internal static class CoreModuleNamespaceI11 { } }
