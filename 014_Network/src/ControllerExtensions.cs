@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 
-public static class ControllerExtensions
+public static partial class ControllerExtensions
 {
 	private static readonly nint NativeMethodInfoPtr_Get_Public_Static_Controller_IReadOnlyDictionary_2_Int32_Controller_Human_0;
 

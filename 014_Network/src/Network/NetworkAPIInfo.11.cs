@@ -18,24 +18,24 @@ namespace Network {
     public partial class NetworkAPIInfo {
         public partial class ResultSceneData : SceneData {
             [Serializable]
-            public class DLData {
-                public int total;
-                public int sevenDays;
+            public partial class DLData : Il2CppSystem.Object {
+                public int total { get => NativeAccess.GetValue<int>(this, NativeFieldInfoPtr_total); set => NativeAccess.SetValue(this, NativeFieldInfoPtr_total, value); }
+                public int sevenDays { get => NativeAccess.GetValue<int>(this, NativeFieldInfoPtr_sevenDays); set => NativeAccess.SetValue(this, NativeFieldInfoPtr_sevenDays, value); }
             }
         }
 
         [Serializable]
-        public class SceneData {
-            public string id;
-            public string name;
-            public string comment;
-            public int maleCount;
-            public int femaleCount;
-            public int playTime;
-            public bool compressed;
-            public string gameVersion;
-            public int gameEdition;
-            public int language;
+        public partial class SceneData : Il2CppSystem.Object {
+            public string id { get => NativeAccess.GetString(this, NativeFieldInfoPtr_id); set => NativeAccess.SetString(this, NativeFieldInfoPtr_id, value); }
+            public string name { get => NativeAccess.GetString(this, NativeFieldInfoPtr_name); set => NativeAccess.SetString(this, NativeFieldInfoPtr_name, value); }
+            public string comment { get => NativeAccess.GetString(this, NativeFieldInfoPtr_comment); set => NativeAccess.SetString(this, NativeFieldInfoPtr_comment, value); }
+            public int maleCount { get => NativeAccess.GetValue<int>(this, NativeFieldInfoPtr_maleCount); set => NativeAccess.SetValue(this, NativeFieldInfoPtr_maleCount, value); }
+            public int femaleCount { get => NativeAccess.GetValue<int>(this, NativeFieldInfoPtr_femaleCount); set => NativeAccess.SetValue(this, NativeFieldInfoPtr_femaleCount, value); }
+            public int playTime { get => NativeAccess.GetValue<int>(this, NativeFieldInfoPtr_playTime); set => NativeAccess.SetValue(this, NativeFieldInfoPtr_playTime, value); }
+            public bool compressed { get => NativeAccess.GetValue<bool>(this, NativeFieldInfoPtr_compressed); set => NativeAccess.SetValue(this, NativeFieldInfoPtr_compressed, value); }
+            public string gameVersion { get => NativeAccess.GetString(this, NativeFieldInfoPtr_gameVersion); set => NativeAccess.SetString(this, NativeFieldInfoPtr_gameVersion, value); }
+            public int gameEdition { get => NativeAccess.GetValue<int>(this, NativeFieldInfoPtr_gameEdition); set => NativeAccess.SetValue(this, NativeFieldInfoPtr_gameEdition, value); }
+            public int language { get => NativeAccess.GetValue<int>(this, NativeFieldInfoPtr_language); set => NativeAccess.SetValue(this, NativeFieldInfoPtr_language, value); }
 
             public static string GetURL(string userId, string id) {
                 return $"{API_URL}/scene/view?userId={userId}&id={id}";
@@ -53,9 +53,7 @@ namespace Network {
             }
         }
 
-        [Serializable]
         public partial class DeleteSceneInfo {
-            [Serializable]
             public partial class PostSceneData {
             }
 

@@ -14,7 +14,7 @@ public partial class NetworkAPIInfo : Il2CppSystem.Object
             /// The user type comes from the outer NetworkAPIInfo.PostSceneData, not this nested
             /// PostSceneData, so delete requests share that password-bearing user shape.
             /// </summary>
-            public NetworkAPIInfo.PostSceneData.UserDataPassword user;
+            public NetworkAPIInfo.PostSceneData.UserDataPassword user { get => NativeAccess.GetObject<NetworkAPIInfo.PostSceneData.UserDataPassword>(this, NativeFieldInfoPtr_user); set => NativeAccess.SetObject(this, NativeFieldInfoPtr_user, value); }
         }
 
         /// <summary>

@@ -112,7 +112,7 @@ namespace Network
 
         public static async UniTask<Il2CppStructArray<byte>> GetThumbRequestAsync(NetworkAPIInfo.ResultCharaData info)
         {
-            using UnityWebRequest request = UnityWebRequest.Get(string.Format(info.url, NetworkInformation.instance.playerData.playerProfile.countryCode));
+            using UnityWebRequest request = UnityWebRequest.Get(string.Format(_url, NetworkInformation.instance.playerData.playerProfile.countryCode));
             await request.SendWebRequest();
             // The bytes are read before the using block disposes the request.
             return request.downloadHandler.data;

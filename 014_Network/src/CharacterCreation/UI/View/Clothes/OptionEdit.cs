@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Character;
 using UnityEngine;
+using UnityEngine.UI;
 using SV.Utils.UIUtils.TagSelection;
 
 namespace CharacterCreation.UI.View.Clothes
