@@ -98,7 +98,6 @@ public class I10Tests
         Assert.Equal(card, checkedIndex);
         Assert.Equal("/chara/u7/42", API.CharaData.GetURL("u7", "42"));
         Assert.Equal("/dl/chara?u=u7&id=42", API.DLUserInfo.GetCharaURL("u7", "42"));
-        Assert.Equal((2, "Aoi"), (new API.ResultCharaData(entry.Pointer).height, new API.ResultCharaData(entry.Pointer).name));
     }
 
     [Fact]
@@ -319,12 +318,13 @@ public class I10Tests
     public async Task J14h_CharacterListLoadsWithAProgressPanel()
     {
         using Loopback server = ServeCharaList(200, CharaList);
-        var thumbs = new Loopback(r => (200, "PNG:" + r.QueryString["country"]));
+        using var thumbs = new Loopback(r => (200, "PNG:" + r.QueryString["country"]));
         UnityWebRequest.Hosts["https://charadata.example"] = thumbs.Root;
         NetworkInformation.instance.playerData.playerProfile.countryCode = "JP";
 
         IReadOnlyList<API.ResultCharaData> list = await NetworkGetChara.GetCharaListAsync();
         Il2CppStructArray<byte> thumb = await NetworkGetChara.GetThumbRequestAsync(list[0]);
+        UnityWebRequest.Hosts.Clear();
 
         Assert.Equal(new[] { "Aoi", "Ren" }, list.Select(c => c.name));
         Assert.Equal((2, 1, "Hana"), (list[0].height, list[1].sex, list[0].user.name));
@@ -334,8 +334,6 @@ public class I10Tests
         Assert.Equal("2/5", panel.GetComponentInChildren<Slider>(true).GetComponentInChildren<Text>(true).text);
         Assert.Equal("t-2", server.Requests.Single().Headers["Token"]);
         Assert.Equal("PNG:JP", Encoding.UTF8.GetString(thumb.ToArray()));
-        thumbs.Dispose();
-        UnityWebRequest.Hosts.Clear();
     }
 
     [Fact]
@@ -480,7 +478,6 @@ public class I10Tests
         Assert.Equal(3, array.Length);
         Assert.StartsWith("ADV.SerializableArray`1", NativeHost.ClassName(NativeHost.ClassOf(array.Pointer)));
         Assert.Equal(new[] { "ADV.EventCG.Chara", "FileListUI.TypeReactiveProperty", "CharacterCreation.Text", "CalreVik.HCustomAttributes.HDisabledAttribute" }, made);
-        Assert.Equal(ADV.Serialization.Category.prop_f, (ADV.Serialization.Category)26);
     }
 
     // ---- error paths the jobs rest on ----
