@@ -131,9 +131,10 @@ public sealed partial class GameObject : Object
 
     public static GameObject Find(string name) => null;
 
+    // A destroyed object leaves its parent at once, before its components go.
     public override void OnDestroyed()
     {
-        foreach (Component c in components.ToArray()) Destroy(c);
         transform?.SetParent(null);
+        foreach (Component c in components.ToArray()) Destroy(c);
     }
 }

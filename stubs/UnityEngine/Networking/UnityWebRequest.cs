@@ -1,7 +1,9 @@
 // Stand-in for the engine's UnityWebRequest, its download handlers and UnityWebRequestAssetBundle.
-// A request really runs, but only to file:// URIs and to loopback HTTP; any other host is refused.
+// A request really runs, with its headers, but only to file:// URIs and to loopback HTTP; any other
+// host is refused unless the Hosts table points its origin at this machine.
 // An asset bundle download reads the stand-in's plain bundle files (see AssetBundle.i9.cs).
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net.Http;
 using System.Text;
@@ -14,6 +16,15 @@ namespace UnityEngine.Networking
     {
         static UnityWebRequest() => Il2CppClassPointerStore<UnityWebRequest>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UnityWebRequestModule.dll", "UnityEngine.Networking", "UnityWebRequest");
 
+        private static readonly HttpClient client = new(new HttpClientHandler { UseProxy = false });
+
+        /// <summary>
+        /// Like a hosts file: a request to a listed origin ("https://name") goes to the origin given
+        /// for it instead.
+        /// </summary>
+        public static readonly Dictionary<string, string> Hosts = new();
+
+        private readonly Dictionary<string, string> headers = new();
         private UnityWebRequestAsyncOperation operation;
 
         public UnityWebRequest(IntPtr pointer) : base(pointer) { }
@@ -49,6 +60,10 @@ namespace UnityEngine.Networking
 
         public static UnityWebRequest Get(string uri) => new(uri) { downloadHandler = new DownloadHandlerBuffer() };
 
+        public void SetRequestHeader(string name, string value) => headers[name] = value;
+
+        public string GetRequestHeader(string name) => headers.TryGetValue(name, out string v) ? v : null;
+
         public UnityWebRequestAsyncOperation SendWebRequest()
         {
             if (operation != null) throw new InvalidOperationException("UnityWebRequest has already been sent; it cannot be sent again");
@@ -62,12 +77,19 @@ namespace UnityEngine.Networking
             {
                 var uri = new Uri(url);
                 byte[] bytes;
+                if (!uri.IsFile && Hosts.TryGetValue(uri.GetLeftPart(UriPartial.Authority), out string origin))
+                    uri = new Uri(origin + uri.PathAndQuery);
                 if (uri.IsFile)
+                {
                     bytes = File.ReadAllBytes(uri.LocalPath);
+                    responseCode = 200;
+                }
                 else if ((uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps) && uri.IsLoopback)
                 {
-                    using var client = new HttpClient();
-                    using HttpResponseMessage response = await client.SendAsync(new HttpRequestMessage(new HttpMethod(method), uri));
+                    using var message = new HttpRequestMessage(new HttpMethod(method), uri);
+                    foreach (var (name, value) in headers)
+                        if (!message.Headers.TryAddWithoutValidation(name, value)) (message.Content ??= new ByteArrayContent(Array.Empty<byte>())).Headers.TryAddWithoutValidation(name, value);
+                    using HttpResponseMessage response = await client.SendAsync(message);
                     responseCode = (long)response.StatusCode;
                     bytes = await response.Content.ReadAsByteArrayAsync();
                     if (!response.IsSuccessStatusCode)
