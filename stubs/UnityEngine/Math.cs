@@ -1,11 +1,15 @@
 // Stand-ins for the engine's value types (vectors, colour, rotation, rectangle): plain unmanaged
-// structs laid out as the engine's, so wrappers can copy them through native memory.
+// structs laid out as the engine's, so wrappers can copy them through native memory; each has its
+// native class, through which wrappers box and unbox it.
 using System;
+using Il2CppInterop.Runtime;
 
 namespace UnityEngine
 {
     public partial struct Vector2
     {
+        static Vector2() => Il2CppClassPointerStore<Vector2>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Vector2");
+
         public float x, y;
 
         public Vector2(float x, float y) { this.x = x; this.y = y; }
@@ -27,6 +31,8 @@ namespace UnityEngine
 
     public partial struct Vector3
     {
+        static Vector3() => Il2CppClassPointerStore<Vector3>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Vector3");
+
         public float x, y, z;
 
         public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
@@ -50,6 +56,8 @@ namespace UnityEngine
 
     public partial struct Vector4
     {
+        static Vector4() => Il2CppClassPointerStore<Vector4>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Vector4");
+
         public float x, y, z, w;
 
         public Vector4(float x, float y, float z, float w) { this.x = x; this.y = y; this.z = z; this.w = w; }
@@ -72,6 +80,8 @@ namespace UnityEngine
 
     public partial struct Color
     {
+        static Color() => Il2CppClassPointerStore<Color>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Color");
+
         public float r, g, b, a;
 
         public Color(float r, float g, float b, float a) { this.r = r; this.g = g; this.b = b; this.a = a; }

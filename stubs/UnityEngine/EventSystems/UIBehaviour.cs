@@ -1,4 +1,5 @@
-// Stand-in for the engine UI's EventSystems.UIBehaviour: the base of the UI components.
+// Stand-in for the engine UI's EventSystems.UIBehaviour: the base of the UI components, with the
+// Awake they override (public here, as the overriding components declare it).
 using System;
 using Il2CppInterop.Runtime;
 
@@ -11,4 +12,6 @@ public partial class UIBehaviour : MonoBehaviour
     public UIBehaviour(IntPtr pointer) : base(pointer) { }
 
     public UIBehaviour() { }
+
+    public virtual void Awake() { }
 }

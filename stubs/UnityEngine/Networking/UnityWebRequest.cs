@@ -1,7 +1,7 @@
 // Stand-in for the engine's UnityWebRequest, its download handlers and UnityWebRequestAssetBundle.
 // A request really runs, with its headers, but only to file:// URIs and to loopback HTTP; any other
 // host is refused unless the Hosts table points its origin at this machine.
-// An asset bundle download reads the stand-in's plain bundle files (see AssetBundle.i9.cs).
+// An asset bundle download reads the stand-in's plain bundle files (see AssetBundle.cs).
 using System;
 using System.Collections.Generic;
 using System.IO;

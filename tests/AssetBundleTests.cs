@@ -13,7 +13,7 @@ using Xunit;
 using Manager = Fenvevex.YukkuRICO.AssetBundleManager;
 using Object = UnityEngine.Object;
 
-public class I9Tests
+public class AssetBundleTests
 {
     /// <summary>Bundles written to a temporary folder in the stand-in's plain format, and a manager started on them.</summary>
     private sealed class Bundles : IDisposable

@@ -14,7 +14,7 @@ using UnityEngine;
 using Xunit;
 using Il2CppCollections = Il2CppSystem.Collections.Generic;
 
-public unsafe class I67Tests
+public unsafe class SerializerMotionPhysicsTests
 {
     private static T New<T>() where T : Il2CppObjectBase => (T)Activator.CreateInstance(typeof(T), NativeHost.NewObject(typeof(T)));
 

@@ -23,7 +23,7 @@ using NativeToken = Il2CppSystem.Threading.CancellationToken;
 
 // Part 014, second half: option panels, dialogs, status cards, map controls, the favourability
 // judge, the WAV header and the save-data record.
-public class I11Tests
+public class SvTests
 {
     private static T Native<T>() where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
         => (T)Activator.CreateInstance(typeof(T), NativeHost.NewObject(typeof(T)));

@@ -26,7 +26,7 @@ public sealed class ToonBlendI5 : Il2CppSystem.Enum
     public ToonBlendI5(IntPtr pointer) : base(pointer) { }
 }
 
-public class I5Tests
+public class Parts004To007Tests
 {
     private static NativeBody Record(List<string> calls, string name) => c =>
     {

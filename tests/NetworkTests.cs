@@ -22,7 +22,7 @@ using API = Network.NetworkAPIInfo;
 using CharaSearch = Network.Downloader.Chara.DLSearchContentView;
 using SceneSearch = Network.Downloader.Scene.DLSearchContentView;
 
-public class I10Tests
+public class NetworkTests
 {
     // ---- the sharing server, on loopback ----
 

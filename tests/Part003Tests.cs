@@ -20,14 +20,6 @@ public unsafe class Part003Tests
 
     private static IntPtr Handle<T>(string handle) => NativeHost.Handle(typeof(T), handle);
 
-    // Engine value types have no native class in the stand-in until one is given, and a box needs one.
-    private static IntPtr Boxed<T>(T value) where T : unmanaged
-    {
-        if (Il2CppClassPointerStore<T>.NativeClassPtr == IntPtr.Zero)
-            Il2CppClassPointerStore<T>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", typeof(T).Namespace, typeof(T).Name);
-        return NativeHost.Box(value);
-    }
-
     private static string ClassOf(IntPtr obj) => NativeHost.ClassName(NativeHost.ClassOf(obj));
 
     [Fact]
@@ -90,7 +82,7 @@ public unsafe class Part003Tests
         On<BarChart.BarEventArgs>("NativeMethodInfoPtr_set_Category_Private_set_Void_String_0", c => { new BarChart.BarEventArgs(c.Self)._Category_k__BackingField = c.String(0); return IntPtr.Zero; });
         On<BarChart.BarEventArgs>("NativeMethodInfoPtr_get_Group_Public_get_String_0", c => NativeHost.String(new BarChart.BarEventArgs(c.Self)._Group_k__BackingField));
         On<BarChart.BarEventArgs>("NativeMethodInfoPtr_get_Value_Public_get_Double_0", c => NativeHost.Box(new BarChart.BarEventArgs(c.Self)._Value_k__BackingField));
-        On<BarChart.BarEventArgs>("NativeMethodInfoPtr_get_TopPosition_Public_get_Vector3_0", c => Boxed(new BarChart.BarEventArgs(c.Self)._TopPosition_k__BackingField));
+        On<BarChart.BarEventArgs>("NativeMethodInfoPtr_get_TopPosition_Public_get_Vector3_0", c => NativeHost.Box(new BarChart.BarEventArgs(c.Self)._TopPosition_k__BackingField));
         IntPtr userData = IntPtr.Zero;
         On<BarChart>("NativeMethodInfoPtr_UserDataToEventArgs_Private_BarEventArgs_Object_0", c => { userData = c.Arg(0); return IntPtr.Zero; });
 
@@ -156,12 +148,12 @@ public unsafe class Part003Tests
         On<BarChart>("NativeMethodInfoPtr_GetTopPosition_Private_Vector3_BarObject_0", c =>
         {
             var b = c.Object<BarChart.BarObject>(0);
-            return Boxed(b.InnerPosition + new Vector3(0, b.Size, 0));
+            return NativeHost.Box(b.InnerPosition + new Vector3(0, b.Size, 0));
         });
         On<BarChart>("NativeMethodInfoPtr_AlignGroupLabel_Private_Vector3_GroupObject_0", c =>
         {
             var g = c.Object<BarChart.GroupObject>(0);
-            return Boxed(new Vector3(g.start + g.totalSize / 2, -1, 0));
+            return NativeHost.Box(new Vector3(g.start + g.totalSize / 2, -1, 0));
         });
         On<BarChart>("NativeMethodInfoPtr_MessureWidth_Protected_Single_0", _ => NativeHost.Box(42f));
         On<BarChart>("NativeMethodInfoPtr_HasValues_Protected_Virtual_Boolean_AxisBase_0", c => NativeHost.Box(c.Arg(0) == axis.Pointer));
@@ -275,8 +267,8 @@ public unsafe class Part003Tests
 
         On<CanvasLines>("NativeMethodInfoPtr_get_Tiling_Public_get_Single_0", _ => NativeHost.Box(2f));
         On<CanvasLines>("NativeMethodInfoPtr_get_EnableOptimization_Public_get_Boolean_0", _ => NativeHost.Box(true));
-        On<CanvasLines>("NativeMethodInfoPtr_get_Min_Protected_Virtual_get_Vector2_0", _ => Boxed(new Vector2(-1, -2)));
-        On<CanvasLines>("NativeMethodInfoPtr_get_Max_Protected_Virtual_get_Vector2_0", _ => Boxed(new Vector2(8, 9)));
+        On<CanvasLines>("NativeMethodInfoPtr_get_Min_Protected_Virtual_get_Vector2_0", _ => NativeHost.Box(new Vector2(-1, -2)));
+        On<CanvasLines>("NativeMethodInfoPtr_get_Max_Protected_Virtual_get_Vector2_0", _ => NativeHost.Box(new Vector2(8, 9)));
         On<CanvasLines>("NativeMethodInfoPtr_get_MouseInThreshold_Protected_Virtual_get_Single_0", _ => NativeHost.Box(0.1f));
         IntPtr vertices = NativeHost.NewObject(typeof(Il2CppSystem.Collections.Generic.IEnumerable<UIVertex>));
         On<CanvasLines>("NativeMethodInfoPtr_getLineVertices_Private_IEnumerable_1_UIVertex_0", _ => vertices);

@@ -23,7 +23,7 @@ using CVU = CalreVik.Unity.CustomAttributes;
 using CVNullCheck = CalreVik.Extensions.NullCheck;
 using GlobalNullCheck = global::NullCheck;
 
-public unsafe class I8Tests
+public unsafe class CalreVikTests
 {
     private static IntPtr Bool(bool value) => NativeHost.Box(value);
 

@@ -1,2 +1,0 @@
-// MemoryPack's namespace, which the files import and from which they call nothing.
-namespace MemoryPack { internal static class MemoryPackImports013 { } }
