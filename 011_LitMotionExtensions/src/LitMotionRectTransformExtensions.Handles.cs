@@ -25,7 +25,7 @@ namespace LitMotion.Extensions
         {
             static __c__0()
             {
-                nint classPtr = NativeGeneric.Class(IL2CPP.GetIl2CppNestedType(NativeClassPtr, "<>c__0`2"), NativeGeneric.TypeOf<TOptions>(), NativeGeneric.TypeOf<TAdapter>());
+                nint classPtr = Il2CppGenerics.Class(IL2CPP.GetIl2CppNestedType(NativeClassPtr, "<>c__0`2"), Il2CppClassPointerStore<TOptions>.NativeClassPtr, Il2CppClassPointerStore<TAdapter>.NativeClassPtr);
                 Il2CppClassPointerStore<__c__0<TOptions, TAdapter>>.NativeClassPtr = classPtr;
                 IL2CPP.il2cpp_runtime_class_init(classPtr);
                 NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(classPtr, "<>9");
@@ -39,7 +39,7 @@ namespace LitMotion.Extensions
         {
             static __c__9()
             {
-                nint classPtr = NativeGeneric.Class(IL2CPP.GetIl2CppNestedType(NativeClassPtr, "<>c__9`2"), NativeGeneric.TypeOf<TOptions>(), NativeGeneric.TypeOf<TAdapter>());
+                nint classPtr = Il2CppGenerics.Class(IL2CPP.GetIl2CppNestedType(NativeClassPtr, "<>c__9`2"), Il2CppClassPointerStore<TOptions>.NativeClassPtr, Il2CppClassPointerStore<TAdapter>.NativeClassPtr);
                 Il2CppClassPointerStore<__c__9<TOptions, TAdapter>>.NativeClassPtr = classPtr;
                 IL2CPP.il2cpp_runtime_class_init(classPtr);
                 NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(classPtr, "<>9");
@@ -52,29 +52,13 @@ namespace LitMotion.Extensions
         private sealed partial class MethodInfoStoreGeneric_BindToAnchoredPosition_Public_Static_MotionHandle_MotionBuilder_3_Vector2_TOptions_TAdapter_RectTransform_0<TOptions, TAdapter>
         {
             static MethodInfoStoreGeneric_BindToAnchoredPosition_Public_Static_MotionHandle_MotionBuilder_3_Vector2_TOptions_TAdapter_RectTransform_0()
-                => Pointer = NativeGeneric.Method(NativeMethodInfoPtr_BindToAnchoredPosition_Public_Static_MotionHandle_MotionBuilder_3_Vector2_TOptions_TAdapter_RectTransform_0, NativeClassPtr, NativeGeneric.TypeOf<TOptions>(), NativeGeneric.TypeOf<TAdapter>());
+                => Pointer = Il2CppGenerics.Method(NativeMethodInfoPtr_BindToAnchoredPosition_Public_Static_MotionHandle_MotionBuilder_3_Vector2_TOptions_TAdapter_RectTransform_0, NativeClassPtr, Il2CppClassPointerStore<TOptions>.NativeClassPtr, Il2CppClassPointerStore<TAdapter>.NativeClassPtr);
         }
 
         private sealed partial class MethodInfoStoreGeneric_BindToSizeDelta_Public_Static_MotionHandle_MotionBuilder_3_Vector2_TOptions_TAdapter_RectTransform_0<TOptions, TAdapter>
         {
             static MethodInfoStoreGeneric_BindToSizeDelta_Public_Static_MotionHandle_MotionBuilder_3_Vector2_TOptions_TAdapter_RectTransform_0()
-                => Pointer = NativeGeneric.Method(NativeMethodInfoPtr_BindToSizeDelta_Public_Static_MotionHandle_MotionBuilder_3_Vector2_TOptions_TAdapter_RectTransform_0, NativeClassPtr, NativeGeneric.TypeOf<TOptions>(), NativeGeneric.TypeOf<TAdapter>());
+                => Pointer = Il2CppGenerics.Method(NativeMethodInfoPtr_BindToSizeDelta_Public_Static_MotionHandle_MotionBuilder_3_Vector2_TOptions_TAdapter_RectTransform_0, NativeClassPtr, Il2CppClassPointerStore<TOptions>.NativeClassPtr, Il2CppClassPointerStore<TAdapter>.NativeClassPtr);
         }
-    }
-
-    /// <summary>
-    /// Closes native generic classes and methods over wrapper types, the way the interop runtime
-    /// does it (as 013's Serialize/Xml does for its method stores).
-    /// </summary>
-    internal static class NativeGeneric
-    {
-        internal static Il2CppSystem.Type TypeOf<T>()
-            => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr));
-
-        internal static nint Class(nint definition, params Il2CppSystem.Type[] arguments)
-            => IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(definition)).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(arguments)).TypeHandle.value);
-
-        internal static nint Method(nint definition, nint classPtr, params Il2CppSystem.Type[] arguments)
-            => IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(definition, classPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(arguments))));
     }
 }

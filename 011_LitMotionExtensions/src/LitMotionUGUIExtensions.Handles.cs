@@ -22,7 +22,7 @@ namespace LitMotion.Extensions
         {
             static __c__6()
             {
-                nint classPtr = NativeGeneric.Class(IL2CPP.GetIl2CppNestedType(NativeClassPtr, "<>c__6`2"), NativeGeneric.TypeOf<TOptions>(), NativeGeneric.TypeOf<TAdapter>());
+                nint classPtr = Il2CppGenerics.Class(IL2CPP.GetIl2CppNestedType(NativeClassPtr, "<>c__6`2"), Il2CppClassPointerStore<TOptions>.NativeClassPtr, Il2CppClassPointerStore<TAdapter>.NativeClassPtr);
                 Il2CppClassPointerStore<__c__6<TOptions, TAdapter>>.NativeClassPtr = classPtr;
                 IL2CPP.il2cpp_runtime_class_init(classPtr);
                 NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(classPtr, "<>9");
@@ -35,7 +35,7 @@ namespace LitMotion.Extensions
         private sealed partial class MethodInfoStoreGeneric_BindToCanvasGroupAlpha_Public_Static_MotionHandle_MotionBuilder_3_Single_TOptions_TAdapter_CanvasGroup_0<TOptions, TAdapter>
         {
             static MethodInfoStoreGeneric_BindToCanvasGroupAlpha_Public_Static_MotionHandle_MotionBuilder_3_Single_TOptions_TAdapter_CanvasGroup_0()
-                => Pointer = NativeGeneric.Method(NativeMethodInfoPtr_BindToCanvasGroupAlpha_Public_Static_MotionHandle_MotionBuilder_3_Single_TOptions_TAdapter_CanvasGroup_0, NativeClassPtr, NativeGeneric.TypeOf<TOptions>(), NativeGeneric.TypeOf<TAdapter>());
+                => Pointer = Il2CppGenerics.Method(NativeMethodInfoPtr_BindToCanvasGroupAlpha_Public_Static_MotionHandle_MotionBuilder_3_Single_TOptions_TAdapter_CanvasGroup_0, NativeClassPtr, Il2CppClassPointerStore<TOptions>.NativeClassPtr, Il2CppClassPointerStore<TAdapter>.NativeClassPtr);
         }
     }
 }

@@ -2,11 +2,10 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-namespace CalreVik;
-
 /// <summary>
 /// Makes the native class or method of a generic definition for given type arguments (named by
-/// their native classes), the way Serialize/Xml.cs and Serialize/KeyValuePair.cs do it inline.
+/// their native classes), the way 013's Serialize/Xml.cs and Serialize/KeyValuePair.cs do it
+/// inline. The CalreVik and LitMotion extension wrappers fill their generic stores through it.
 /// </summary>
 internal static class Il2CppGenerics
 {
