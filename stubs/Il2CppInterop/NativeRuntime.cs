@@ -23,7 +23,7 @@ internal static unsafe class NativeRuntime
     {
         public IntPtr Handle, TypeHandle;
         public string Assembly, Namespace, Name;
-        public ClassInfo DeclaringClass, GenericDefinition, ElementClass;
+        public ClassInfo DeclaringClass, GenericDefinition;
         public ClassInfo[] GenericArguments = Array.Empty<ClassInfo>();
         public Type Managed;
         public int FieldCount, BaseSlots = -1;
@@ -40,7 +40,6 @@ internal static unsafe class NativeRuntime
         public IntPtr Handle;
         public ClassInfo Owner;
         public string Name;
-        public bool IsStatic;
         public int Index;
         public IntPtr StaticStorage;
         public int StaticSize = IntPtr.Size;
@@ -122,12 +121,7 @@ internal static unsafe class NativeRuntime
     }
 
     internal static ClassInfo ArrayClass(ClassInfo element)
-    {
-        ClassInfo array = GetClass("mscorlib.dll", "System", "Array");
-        ClassInfo c = MakeGeneric(array, new[] { element });
-        c.ElementClass = element;
-        return c;
-    }
+        => MakeGeneric(GetClass("mscorlib.dll", "System", "Array"), new[] { element });
 
     /// <summary>Called when a wrapper stores its class pointer: the class learns its managed type.</summary>
     internal static void Bind(Type managed, IntPtr handle)
@@ -230,7 +224,6 @@ internal static unsafe class NativeRuntime
         {
             if (f.StaticStorage == IntPtr.Zero)
             {
-                f.IsStatic = true;
                 f.StaticStorage = Alloc(4096);
                 // A value-typed field is copied at its own size, known from the wrapper's property.
                 PropertyInfo prop = f.Owner.Managed?.GetProperty(f.Name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static);
@@ -377,8 +370,6 @@ internal static unsafe class NativeRuntime
         {
             for (ClassInfo k = ClassOf(obj); k != null; k = k.BaseClass)
                 if (Overrides.TryGetValue((k.Handle, method), out IntPtr found)) return found;
-            ClassInfo own = ClassOf(obj);
-            if (own != null && Overrides.TryGetValue((own.Handle, method), out IntPtr direct)) return direct;
         }
         return method;
     }
