@@ -20,10 +20,10 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>A native enum class of the game, as the interop runtime wraps it.</summary>
-public sealed class ToonBlendI5 : Il2CppSystem.Enum
+public sealed class ToonBlend : Il2CppSystem.Enum
 {
-    static ToonBlendI5() => Il2CppClassPointerStore<ToonBlendI5>.NativeClassPtr = IL2CPP.GetIl2CppClass("MKToon.dll", "CALNELIA.Toon", "BlendI5");
-    public ToonBlendI5(IntPtr pointer) : base(pointer) { }
+    static ToonBlend() => Il2CppClassPointerStore<ToonBlend>.NativeClassPtr = IL2CPP.GetIl2CppClass("MKToon.dll", "CALNELIA.Toon", "TestBlend");
+    public ToonBlend(IntPtr pointer) : base(pointer) { }
 }
 
 public class Parts004To007Tests
@@ -201,7 +201,7 @@ public class Parts004To007Tests
     [Fact]
     public void J05b_PlayerLoopItemRunsItsOwnMoveNextUntilItAsksToBeRemoved()
     {
-        IntPtr klass = IL2CPP.GetIl2CppClass("Tests.dll", "Tests", "CountdownItemI5");
+        IntPtr klass = IL2CPP.GetIl2CppClass("Tests.dll", "Tests", "TestCountdownItem");
         IntPtr slot = NativeHost.Handle(typeof(IPlayerLoopItem), "NativeMethodInfoPtr_MoveNext_Public_Abstract_Virtual_New_Boolean_0");
         NativeHost.On(slot, _ => throw new InvalidOperationException("abstract slot called"));
         int left = 3;
@@ -218,7 +218,7 @@ public class Parts004To007Tests
     [Fact]
     public void J06_GetNodesCallsTheActionOnceForEveryNode()
     {
-        IntPtr klass = IL2CPP.GetIl2CppClass("Tests.dll", "Tests", "NavmeshGraphI5");
+        IntPtr klass = IL2CPP.GetIl2CppClass("Tests.dll", "Tests", "TestNavmeshGraph");
         IntPtr[] nodes = { NativeHost.NewObject(typeof(GraphNode)), NativeHost.NewObject(typeof(GraphNode)), NativeHost.NewObject(typeof(GraphNode)) };
         IntPtr slot = NativeHost.Handle(typeof(INavmesh), "NativeMethodInfoPtr_GetNodes_Public_Abstract_Virtual_New_Void_Action_1_GraphNode_0");
         NativeHost.Override(klass, slot, c =>
@@ -282,11 +282,11 @@ public class Parts004To007Tests
         Assert.Equal((Stencil)3, new StencilModeProperty(uniform).GetValue(material));
 
         // The generic property runs on its own class made at run time for T.
-        IntPtr blend = NativeHost.NewObject(typeof(ToonBlendI5));
-        OnGet(typeof(EnumProperty<ToonBlendI5>), "NativeMethodInfoPtr_GetValue_Public_Virtual_T_Material_0", material, blend);
-        var enumProperty = new EnumProperty<ToonBlendI5>(uniform, "_BLEND");
+        IntPtr blend = NativeHost.NewObject(typeof(ToonBlend));
+        OnGet(typeof(EnumProperty<ToonBlend>), "NativeMethodInfoPtr_GetValue_Public_Virtual_T_Material_0", material, blend);
+        var enumProperty = new EnumProperty<ToonBlend>(uniform, "_BLEND");
         Assert.Equal(blend, enumProperty.GetValue(material).Pointer);
-        Assert.Equal(Il2CppClassPointerStore<EnumProperty<ToonBlendI5>>.NativeClassPtr, NativeHost.ClassOf(enumProperty.Pointer));
+        Assert.Equal(Il2CppClassPointerStore<EnumProperty<ToonBlend>>.NativeClassPtr, NativeHost.ClassOf(enumProperty.Pointer));
         Assert.NotEqual(IL2CPP.GetIl2CppClass("MKToon.dll", "CALNELIA.Toon", "EnumProperty`1"), NativeHost.ClassOf(enumProperty.Pointer));
     }
 
@@ -319,7 +319,7 @@ public class Parts004To007Tests
             (typeof(TextureProperty), "NativeMethodInfoPtr_GetValue_Public_Virtual_Texture_Material_0"),
         };
         foreach (var (type, handle) in restore) NativeHost.On(type, handle, fail);
-        IntPtr item = IL2CPP.GetIl2CppClass("Tests.dll", "Tests", "FailingItemI5"), graph = IL2CPP.GetIl2CppClass("Tests.dll", "Tests", "FailingGraphI5");
+        IntPtr item = IL2CPP.GetIl2CppClass("Tests.dll", "Tests", "TestFailingItem"), graph = IL2CPP.GetIl2CppClass("Tests.dll", "Tests", "TestFailingGraph");
         NativeHost.Override(item, NativeHost.Handle(typeof(IPlayerLoopItem), "NativeMethodInfoPtr_MoveNext_Public_Abstract_Virtual_New_Boolean_0"), fail);
         NativeHost.Override(graph, NativeHost.Handle(typeof(INavmesh), "NativeMethodInfoPtr_GetNodes_Public_Abstract_Virtual_New_Void_Action_1_GraphNode_0"), fail);
         try

@@ -30,5 +30,3 @@ namespace Il2CppSystem.Runtime.CompilerServices
         public AsyncVoidMethodBuilder(IntPtr pointer) : base(pointer) { }
     }
 }
-
-namespace Il2CppSystem.Linq { internal static class LinqNamespace { } }

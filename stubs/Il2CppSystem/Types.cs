@@ -15,9 +15,6 @@ namespace Il2CppSystem.Runtime.CompilerServices
     }
 }
 
-namespace Il2CppSystem.Runtime.InteropServices { internal static class InteropServicesNamespaceI11 { } }
-namespace Il2CppSystem.Linq { internal static class LinqNamespaceI11 { } }
-namespace Il2CppSystem.Text { internal static class TextNamespaceI11 { } }
 
 namespace Il2CppSystem.IO
 {

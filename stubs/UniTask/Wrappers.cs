@@ -1,6 +1,5 @@
 // Stand-ins for UniTask types that the wrappers read out of native async state machines: the
 // awaiters, the method builders and IUniTaskAsyncEnumerable<T>, as value-type and object wrappers.
-// Also the namespaces of UniTask and ZString that the files import without calling into.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -45,7 +44,3 @@ namespace Cysharp.Threading.Tasks.CompilerServices
         public AsyncUniTaskMethodBuilder(IntPtr pointer) : base(pointer) { }
     }
 }
-
-namespace Cysharp.Threading.Tasks.Linq { internal static class LinqNamespaceI11 { } }
-namespace Cysharp.Threading.Tasks.Triggers { internal static class TriggersNamespaceI11 { } }
-namespace Cysharp.Text { internal static class TextNamespaceI11 { } }

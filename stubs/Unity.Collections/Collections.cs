@@ -1,5 +1,5 @@
 // Stand-ins for Unity.Collections' native containers as value-type wrappers over boxed native
-// data, and the namespaces the Obi part imports.
+// data.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppSystem;
@@ -18,7 +18,3 @@ namespace Unity.Collections
         public NativeList(IntPtr pointer) : base(pointer) { }
     }
 }
-
-namespace Unity.Collections.LowLevel.Unsafe { internal static class UnsafeNamespaceI67 { } }
-namespace Unity.Jobs { internal static class JobsNamespaceI67 { } }
-namespace Unity.Profiling { internal static class ProfilingNamespaceI67 { } }

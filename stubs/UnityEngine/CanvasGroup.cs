@@ -12,6 +12,3 @@ namespace UnityEngine
     }
 
 }
-
-namespace UnityEngine.CoreModule { internal static class CoreModuleNamespaceI11 { } }
-namespace UnityEngine.UIElements { internal static class UIElementsNamespaceI11 { } }

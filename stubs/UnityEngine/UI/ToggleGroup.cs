@@ -1,5 +1,4 @@
-// Stand-ins for engine types the clothes editor and network files use: UI.ToggleGroup, and the
-// Playables namespace.
+// Stand-in for the engine UI's ToggleGroup, which the clothes editor holds.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -10,13 +9,5 @@ namespace UnityEngine.UI
         static ToggleGroup() => Il2CppClassPointerStore<ToggleGroup>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "ToggleGroup");
         public ToggleGroup(IntPtr pointer) : base(pointer) { }
         public ToggleGroup() { }
-    }
-}
-
-namespace UnityEngine.Playables
-{
-    // The network API file imports this namespace and calls nothing from it.
-    internal static class NetworkImports
-    {
     }
 }
