@@ -1,7 +1,7 @@
 // The start. The game process that loads these assemblies isn't here, so this does its part and
 // no more: it initializes every wrapper class of Game the way the interop runtime does when a
-// plug-in first touches it, runs the start-up hooks the way the engine does, and prints a line
-// per part. It exits non-zero when a class or a hook failed.
+// plug-in first touches it, runs the start-up hooks and the first frame the way the engine does,
+// and prints a line per part. It exits non-zero when a class or a hook failed.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -64,6 +64,8 @@ internal static class Program
                 failures.Add($"hook {method.DeclaringType.FullName}.{method.Name}: {(e.InnerException ?? e).Message}");
             }
         }
+        // Then the first frame, in which the components the hooks added start.
+        UnityEngine.Engine.Frame();
 
         foreach (var (part, count) in initialized)
             Console.WriteLine($"{part}: {count} classes initialized" + (generic.TryGetValue(part, out int g) ? $", {g} generic ones left for their first use" : ""));

@@ -78,7 +78,13 @@ public class AssetBundleTests
         hook.Invoke(null, null);
         var component = HKls.MainObject.GetComponent<AssetBundleManagerManager>();
         component.basePath = bundles.Root;
-        Engine.Frame();
+        var log = new StringWriter();
+        TextWriter console = Console.Out;
+        Console.SetOut(log);
+        try { Engine.Frame(); }
+        finally { Console.SetOut(console); }
+
+        Assert.Contains($"AssetBundlePaths = {bundles.Root} : AssetBundles : AssetBundles/Game/main", log.ToString());
 
         Assert.True(Manager.Initialized);
         Assert.Equal(new Uri(bundles.Folder("Game") + "/StandaloneWindows64/").AbsoluteUri, Manager.BaseDownloadingURL);

@@ -246,4 +246,15 @@ public class EnginePartsTests
         Assert.Throws<NullReferenceException>(() => material.IsLocalKeywordEnabled_Injected(ref none));
         Assert.Equal(0, called);
     }
+
+    [Fact]
+    public void DeadWrapperThrowsBeforeTheNativeCall()
+    {
+        bool called = false;
+        NativeHost.On(typeof(VisualElement), "NativeMethodInfoPtr_UnityEngine_UIElements_IResolvedStyle_get_width_Private_Virtual_Final_New_get_Single_0",
+            _ => { called = true; return NativeHost.Box(1f); });
+
+        Assert.Throws<NullReferenceException>(() => new VisualElement(IntPtr.Zero).ResolvedWidth);
+        Assert.False(called);
+    }
 }

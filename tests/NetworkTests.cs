@@ -285,7 +285,6 @@ public class NetworkTests
         progress.transform.SetParent(root.transform);
         var label = new GameObject("Label");
         label.transform.SetParent(progress.transform);
-        label.AddComponent<Text>();
         label.AddComponent<AnimationText>();
         Set(panel, "_txtTitle", Text("Title"));
         Set(panel, "_txtInformation", Text("Information"));
@@ -333,9 +332,15 @@ public class NetworkTests
         NetworkGetChara panel = NetworkGetChara.instance;
         Assert.False(panel.IsActive());
         Assert.Same(WindowController.instance._srcRoot, panel.transform.parent);
-        Assert.Equal("2/5", panel.GetComponentInChildren<Slider>(true).GetComponentInChildren<Text>(true).text);
+        // The last progress shows one more character a frame.
+        panel.gameObject.SetActive(true);
+        Engine.Frame();
+        Assert.Equal("2", panel.GetComponentInChildren<Slider>().GetComponentInChildren<AnimationText>().text);
         Assert.Equal("t-2", server.Requests.Single().Headers["Token"]);
         Assert.Equal("PNG:JP", Encoding.UTF8.GetString(thumb.ToArray()));
+        // The fetch no longer forwards messages once it is done.
+        NetworkInformation.instance._drawMsgEvent.OnNext(new NetworkInformation.DrawMsgData(NetworkInformation.DrawMsgMode.DrawInfo, "late"));
+        Assert.Equal(0, panel.GetComponentsInChildren<UIText>(true).Count(t => t.text == "late"));
     }
 
     [Fact]
@@ -371,7 +376,7 @@ public class NetworkTests
         Assert.Same(panel, NetworkGetChara.instance);
         Assert.Equal("Connecting", info.transform.GetChild(0).GetComponent<UIText>().text);
         Assert.Equal("Timed out", error.transform.GetChild(0).GetComponent<UIText>().text);
-        Assert.Equal("1/3.", label.text);
+        Assert.Equal("1", label.text);
         events.OnNext(new NetworkInformation.DrawMsgData(NetworkInformation.DrawMsgMode.Clear));
         Assert.Equal((0, 0), (info.transform.childCount, error.transform.childCount));
     }

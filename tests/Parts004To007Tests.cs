@@ -2,8 +2,6 @@
 // item, the navmesh node visitor and the Toon shader properties.
 using System;
 using System.Collections.Generic;
-using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Threading.Tasks;
 using CALNELIA.Toon;
 using Cysharp.Threading.Tasks;
@@ -150,16 +148,10 @@ public class Parts004To007Tests
         Assert.Equal(24f, layer.changer.GetUpdateRate());
     }
 
-    private static void Awake(ChangeBlurConfig config)
-    {
-        try { typeof(ChangeBlurConfig).GetMethod("Awake", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(config, null); }
-        catch (TargetInvocationException e) { ExceptionDispatchInfo.Throw(e.InnerException); }
-    }
-
     [Fact]
     public void BlurConfigAwakeKeepsAnAssignedSourceAndNeedsARawImageChild()
     {
-        // Inactive objects get no Awake on AddComponent; the engine sends it later, as here.
+        // Inactive objects get no Awake on AddComponent; the engine sends it when they become active.
         var root = new GameObject("config");
         root.SetActive(false);
         var image = new GameObject("image");
@@ -169,17 +161,19 @@ public class Parts004To007Tests
         Assert.Throws<NullReferenceException>(() => config.GetUpdateRate());
         var assigned = new GameObject("source").AddComponent<TranslucentImageSource>();
         config.source = assigned;
-        Awake(config);
+        root.SetActive(true);
         Assert.Same(assigned, config.source);
         Assert.Null(image.GetComponent<TranslucentImageSource>());
 
         var childless = new GameObject("childless");
         childless.SetActive(false);
-        Assert.Throws<ArgumentOutOfRangeException>(() => Awake(childless.AddComponent<ChangeBlurConfig>()));
+        childless.AddComponent<ChangeBlurConfig>();
+        Assert.Throws<ArgumentOutOfRangeException>(() => childless.SetActive(true));
         var plain = new GameObject("plain");
         plain.SetActive(false);
         new GameObject("no image").transform.SetParent(plain.transform);
-        Assert.Throws<NullReferenceException>(() => Awake(plain.AddComponent<ChangeBlurConfig>()));
+        plain.AddComponent<ChangeBlurConfig>();
+        Assert.Throws<NullReferenceException>(() => plain.SetActive(true));
     }
 
     [Fact]

@@ -75,19 +75,23 @@ public class SvTests
     }
 
     [Fact]
-    public void J14n_CommandLimitationsShowStoredFlagsAndStoreToggleChanges()
+    public void J14n_CommandLimitationsTakeEachToggleStateAndStoreToggleChanges()
     {
         var flags = Gsc.App.DataManager.ApplicationData.Setting.GraphicsUserSetting.SvCommandSetting;
-        flags.ShowBadCommand = true; flags.ShowCompetition = false; flags.ShowEscape = true; flags.ShowPressure = false;
-        flags.ShowApply = true; flags.ShowCancellation = true; flags.ShowSkinship = false; flags.ShowEveryone = true;
-        flags.ShowPersonalBehavior = false; flags.ShowH = true;
+        flags.ShowBadCommand = false; flags.ShowCompetition = true; flags.ShowEscape = false; flags.ShowPressure = true;
+        flags.ShowApply = false; flags.ShowCancellation = false; flags.ShowSkinship = true; flags.ShowEveryone = false;
+        flags.ShowPersonalBehavior = true; flags.ShowH = false;
         var panel = LimitationsPanel();
+        Toggle[] toggles = { panel._tglBadCommand, panel._tglCompetition, panel._tglEscape, panel._tglPressure, panel._tglApply,
+            panel._tglCancellation, panel._tglSkinship, panel._tglEveryone, panel._tglPersonalBehavior, panel._tglH };
+        bool[] shown = { true, false, true, false, true, true, false, true, false, true };
+        for (int i = 0; i < toggles.Length; i++) toggles[i].isOn = shown[i];
 
         panel.Init();
 
-        Assert.Equal(new[] { true, false, true, false, true, true, false, true, false, true },
-            new[] { panel._tglBadCommand, panel._tglCompetition, panel._tglEscape, panel._tglPressure, panel._tglApply,
-                panel._tglCancellation, panel._tglSkinship, panel._tglEveryone, panel._tglPersonalBehavior, panel._tglH }.Select(t => t.isOn));
+        Assert.Equal(shown, new[] { flags.ShowBadCommand, flags.ShowCompetition, flags.ShowEscape, flags.ShowPressure, flags.ShowApply,
+            flags.ShowCancellation, flags.ShowSkinship, flags.ShowEveryone, flags.ShowPersonalBehavior, flags.ShowH });
+        Assert.Equal(shown, toggles.Select(t => t.isOn));
 
         panel._tglH.isOn = false;
         panel._tglSkinship.isOn = true;
@@ -293,6 +297,7 @@ public class SvTests
         cancel.Cancel();
 
         Assert.ThrowsAny<OperationCanceledException>(() => Wait(answer));
+        Assert.False(dialog.gameObject.activeSelf);
     }
 
     [Fact]

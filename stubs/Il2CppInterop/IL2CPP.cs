@@ -147,8 +147,9 @@ public static unsafe class IL2CPP
 
     public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;
 
+    /// <summary>The object's pointer; throws for a null wrapper and for one with no live native object.</summary>
     public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj)
-        => obj?.Pointer ?? throw new NullReferenceException();
+        => obj?.Pointer is IntPtr pointer && pointer != IntPtr.Zero ? pointer : throw new NullReferenceException();
 
     public static IntPtr ManagedStringToIl2Cpp(string str) => NativeRuntime.NewString(str);
 

@@ -201,10 +201,11 @@ namespace UniRx
 
     public static partial class UnityUIComponentExtensions
     {
-        /// <summary>Each change of the toggle's value.</summary>
+        /// <summary>The toggle's value when subscribed, then each change of it.</summary>
         public static IObservable<bool> OnValueChangedAsObservable(this Toggle toggle)
             => new AnonymousObservable<bool>(observer =>
             {
+                observer.OnNext(toggle.isOn);
                 UnityEngine.Events.UnityAction<bool> call = new Action<bool>(observer.OnNext);
                 toggle.onValueChanged.AddListener(call);
                 return new Subscription(() => toggle.onValueChanged.RemoveListener(call));

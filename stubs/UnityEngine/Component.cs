@@ -95,6 +95,19 @@ namespace UnityEngine
 
         public bool isActiveAndEnabled => isEnabled && gameObject != null && gameObject.activeInHierarchy;
 
+        private bool awoken;
+
+        /// <summary>The script's object has become active: Awake the first time, then OnEnable when enabled.</summary>
+        internal void Activate()
+        {
+            if (!awoken)
+            {
+                awoken = true;
+                Notify("Awake");
+            }
+            if (isEnabled) Notify("OnEnable");
+        }
+
         /// <summary>Calls the engine message of that name on this script, if it declares one.</summary>
         internal void Notify(string message)
         {
@@ -102,7 +115,7 @@ namespace UnityEngine
             {
                 MethodInfo m = t.GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
                 if (m == null) continue;
-                object result = m.Invoke(this, null);
+                object result = m.Invoke(this, BindingFlags.DoNotWrapExceptions, null, null, null);
                 if (result is IEnumerator routine && this is MonoBehaviour mb) mb.StartCoroutine(routine);
                 return;
             }

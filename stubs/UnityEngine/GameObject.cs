@@ -1,5 +1,6 @@
 // Stand-in for the engine's GameObject: keeps its components and, through its Transform, its
-// children; AddComponent runs Awake and OnEnable as the engine would.
+// children; AddComponent and SetActive run Awake (once, when first active) and OnEnable as the
+// engine would.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -54,13 +55,17 @@ public sealed partial class GameObject : Object
     {
         if (active == value) return;
         active = value;
-        foreach (Behaviour b in AllBehavioursBelow())
-            b.Notify(value ? "OnEnable" : "OnDisable");
+        if (transform?.parent != null && !transform.parent.gameObject.activeInHierarchy) return;
+        foreach (Behaviour b in AllBehavioursBelow().ToArray())
+        {
+            if (value) b.Activate();
+            else if (b.enabled) b.Notify("OnDisable");
+        }
     }
 
     private IEnumerable<Behaviour> AllBehavioursBelow()
     {
-        foreach (Behaviour b in components.OfType<Behaviour>().Where(b => b.enabled)) yield return b;
+        foreach (Behaviour b in components.OfType<Behaviour>()) yield return b;
         Transform t = transform;
         if (t == null) yield break;
         foreach (Transform child in t.children)
@@ -82,11 +87,7 @@ public sealed partial class GameObject : Object
         components.Add(component);
         component.Attach(this);
         if (component is MonoBehaviour script) Engine.Track(script);
-        if (component is Behaviour b && activeInHierarchy)
-        {
-            b.Notify("Awake");
-            if (b.enabled) b.Notify("OnEnable");
-        }
+        if (component is Behaviour b && activeInHierarchy) b.Activate();
         return component;
     }
 

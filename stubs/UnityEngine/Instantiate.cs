@@ -73,11 +73,7 @@ namespace UnityEngine
         private void Wake()
         {
             if (!activeInHierarchy) return;
-            foreach (Behaviour b in components.OfType<Behaviour>().ToArray())
-            {
-                b.Notify("Awake");
-                if (b.enabled) b.Notify("OnEnable");
-            }
+            foreach (Behaviour b in components.OfType<Behaviour>().ToArray()) b.Activate();
             foreach (Transform child in transform.children.ToArray()) child.gameObject.Wake();
         }
     }

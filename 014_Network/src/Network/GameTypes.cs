@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
 using UnityEngine;
-using UnityEngine.UI;
 
 namespace Network
 {
@@ -30,37 +29,6 @@ public class WindowController : MonoBehaviour
     private void Awake()
     {
         instance = this;
-    }
-}
-
-/// <summary>
-/// Animates a text while something runs: after StartText the text's own words get one more dot
-/// each frame, up to three, then start over.
-/// </summary>
-public class AnimationText : MonoBehaviour
-{
-    private string _baseText;
-
-    private int _step;
-
-    private Coroutine _running;
-
-    public void StartText(bool restart)
-    {
-        Text text = GetComponent<Text>();
-        if (restart || _baseText == null) _baseText = text.text;
-        if (restart) _step = 0;
-        if (_running != null) StopCoroutine(_running);
-        _running = StartCoroutine(Animate(text));
-    }
-
-    private System.Collections.IEnumerator Animate(Text text)
-    {
-        while (true)
-        {
-            text.text = _baseText + new string('.', _step++ % 4);
-            yield return null;
-        }
     }
 }
 

@@ -97,8 +97,8 @@ namespace Network
             seaChara.SetActive(true);
             seaChara.ClearText();
             // Forwards every draw message from NetworkInformation into this panel's subject, which
-            // Initialize routes to OnDrawMsg.
-            NetworkInformation.instance._drawMsgEvent.Subscribe(delegate(NetworkInformation.DrawMsgData x)
+            // Initialize routes to OnDrawMsg, until this fetch is done.
+            using var forward = NetworkInformation.instance._drawMsgEvent.Subscribe(delegate(NetworkInformation.DrawMsgData x)
             {
                 NetworkGetChara.instance._drawMsgEvent.OnNext(x);
             });

@@ -53,13 +53,14 @@ namespace SV
 
 		/// <summary>
 		/// Shows the dialog until the player answers, then hands the answer to the observer and
-		/// hides it. It ends with no answer once the token is cancelled. load and save are the
+		/// hides it. Once the token is cancelled it hides at once and ends with no answer. load and save are the
 		/// records the subclass's views show.
 		/// </summary>
 		protected IEnumerator DialogCoroutine(IObserver<int> observer, SaveDataInfo load, SaveDataInfo save, CancellationToken token)
 		{
 			_answer = -1;
 			gameObject.SetActive(true);
+			using CancellationTokenRegistration hide = token.Register(() => gameObject.SetActive(false));
 			while (_answer < 0)
 			{
 				if (token.IsCancellationRequested)

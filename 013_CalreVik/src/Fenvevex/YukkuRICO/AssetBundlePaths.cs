@@ -16,7 +16,7 @@ namespace Fenvevex.YukkuRICO
         public static string mainManifestPath;
         public static string manifestExtension = "manifest";
         public static string platformName = "StandaloneWindows64";
-        public static string basePath;
+        public static string basePath => uri.basePath;
 
         public static class uri
         {
