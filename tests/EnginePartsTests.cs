@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Text.RegularExpressions;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using RensaRia;
@@ -25,30 +24,36 @@ public class EnginePartsTests
         IntPtr box = New(typeof(ComputedStyle));
         var style = new ComputedStyle(box);
         var selves = new List<IntPtr>();
-        void On(string handle, IntPtr result) => NativeHost.On(typeof(ComputedStyle), handle, call => { selves.Add(call.Self); return result; });
+        // The native getters, found by name and result type as the runtime knows them.
+        IntPtr klass = IL2CPP.GetIl2CppClass("UnityEngine.UIElementsModule.dll", "UnityEngine.UIElements", "ComputedStyle");
+        void On(string name, string type, IntPtr result)
+            => NativeHost.On(IL2CPP.GetIl2CppMethod(klass, false, "get_" + name, type), call => { selves.Add(call.Self); return result; });
         IntPtr delays = New(typeof(Native.List<TimeValue>)), font = New(typeof(Font)), definition = New(typeof(FontDefinition));
         var shadow = new TextShadow { offset = new Vector2(1, 2), blurRadius = 3, color = Color.red };
-        On("NativeMethodInfoPtr_get_opacity_Public_get_Single_0", NativeHost.Box(0.25f));
-        On("NativeMethodInfoPtr_get_unitySliceTop_Public_get_Int32_0", NativeHost.Box(7));
-        On("NativeMethodInfoPtr_get_flexWrap_Public_get_Wrap_0", NativeHost.Box(2));
-        On("NativeMethodInfoPtr_get_fontSize_Public_get_Length_0", NativeHost.Box(new Length { value = 12, unit = 1 }));
-        On("NativeMethodInfoPtr_get_textShadow_Public_get_TextShadow_0", NativeHost.Box(shadow));
-        On("NativeMethodInfoPtr_get_transitionDelay_Public_get_List_1_TimeValue_0", delays);
-        On("NativeMethodInfoPtr_get_transitionDuration_Public_get_List_1_TimeValue_0", IntPtr.Zero);
-        On("NativeMethodInfoPtr_get_unityFont_Public_get_Font_0", font);
-        On("NativeMethodInfoPtr_get_unityFontDefinition_Public_get_FontDefinition_0", definition);
+        const string UIE = "UnityEngine.UIElements.", TimeValues = "System.Collections.Generic.List<UnityEngine.UIElements.TimeValue>";
+        On("opacity", "System.Single", NativeHost.Box(0.25f));
+        On("unitySliceTop", "System.Int32", NativeHost.Box(7));
+        On("flexWrap", UIE + "Wrap", NativeHost.Box(2));
+        On("textShadow", UIE + "TextShadow", NativeHost.Box(shadow));
+        On("transitionDelay", TimeValues, delays);
+        On("transitionDuration", TimeValues, IntPtr.Zero);
+        On("unityFont", "UnityEngine.Font", font);
+        On("unityFontDefinition", UIE + "FontDefinition", definition);
+        // Every Length getter (font size, margins, paddings, sizes, ...) answers a value of its own.
+        PropertyInfo[] lengths = typeof(ComputedStyle).GetProperties().Where(p => p.PropertyType == typeof(Length)).ToArray();
+        for (int i = 0; i < lengths.Length; i++) On(lengths[i].Name, UIE + "Length", NativeHost.Box(new Length { value = i + 1, unit = 1 }));
 
         Assert.Equal(0.25f, style.opacity);
         Assert.Equal(7, style.unitySliceTop);
         Assert.Equal((Wrap)2, style.flexWrap);
-        Assert.Equal(new Length { value = 12, unit = 1 }, style.fontSize);
+        Assert.Equal(lengths.Select((_, i) => new Length { value = i + 1, unit = 1 }), lengths.Select(p => (Length)p.GetValue(style)));
         Assert.Equal(shadow, style.textShadow);
         Assert.Equal(delays, style.transitionDelay.Pointer);
         Assert.Null(style.transitionDuration);
         Assert.Equal(font, style.unityFont.Pointer);
         Assert.Equal(definition, style.unityFontDefinition.Pointer);
         // A value type's method gets the address of the style's data, not its box.
-        Assert.Equal(9, selves.Count);
+        Assert.Equal(8 + lengths.Length, selves.Count);
         Assert.All(selves, self => Assert.Equal(IL2CPP.il2cpp_object_unbox(box), self));
     }
 
@@ -56,15 +61,17 @@ public class EnginePartsTests
     public void J02b_VisualElementReadsResolvedVisibilityWhiteSpaceAndWidth()
     {
         IntPtr element = New(typeof(VisualElement));
-        NativeBody Returns(IntPtr result) => call => call.Self == element ? result : throw new InvalidOperationException("wrong element");
-        NativeHost.On(typeof(VisualElement), "NativeMethodInfoPtr_UnityEngine_UIElements_IResolvedStyle_get_visibility_Private_Virtual_Final_New_get_Visibility_0", Returns(NativeHost.Box(1)));
-        NativeHost.On(typeof(VisualElement), "NativeMethodInfoPtr_UnityEngine_UIElements_IResolvedStyle_get_whiteSpace_Private_Virtual_Final_New_get_WhiteSpace_0", Returns(NativeHost.Box(1)));
-        NativeHost.On(typeof(VisualElement), "NativeMethodInfoPtr_UnityEngine_UIElements_IResolvedStyle_get_width_Private_Virtual_Final_New_get_Single_0", Returns(NativeHost.Box(120.5f)));
+        IntPtr klass = IL2CPP.GetIl2CppClass("UnityEngine.UIElementsModule.dll", "UnityEngine.UIElements", "VisualElement");
+        void On(string name, string type, IntPtr result) => NativeHost.On(IL2CPP.GetIl2CppMethod(klass, false, "UnityEngine.UIElements.IResolvedStyle.get_" + name, type),
+            call => call.Self == element ? result : throw new InvalidOperationException("wrong element"));
+        On("visibility", "UnityEngine.UIElements.Visibility", NativeHost.Box(1));
+        On("whiteSpace", "UnityEngine.UIElements.WhiteSpace", NativeHost.Box(2));
+        On("width", "System.Single", NativeHost.Box(120.5f));
 
         var ve = new VisualElement(element);
 
         Assert.Equal((Visibility)1, ve.ResolvedVisibility);
-        Assert.Equal((WhiteSpace)1, ve.ResolvedWhiteSpace);
+        Assert.Equal((WhiteSpace)2, ve.ResolvedWhiteSpace);
         Assert.Equal(120.5f, ve.ResolvedWidth);
     }
 
@@ -75,9 +82,10 @@ public class EnginePartsTests
         var keyword = new LocalKeyword(New(typeof(LocalKeyword)));
         // The native material keeps its enabled keywords, named by the keyword argument it receives.
         var enabled = new HashSet<(IntPtr, IntPtr)> { (material.Pointer, keyword.Pointer) };
-        NativeHost.On(typeof(Material), "NativeMethodInfoPtr_DisableLocalKeyword_Injected_Private_Void_byref_LocalKeyword_0",
+        IntPtr klass = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Material");
+        NativeHost.On(IL2CPP.GetIl2CppMethod(klass, false, "DisableLocalKeyword_Injected", "System.Void", "UnityEngine.Rendering.LocalKeyword&"),
             call => { enabled.Remove((call.Self, call.Arg(0))); return IntPtr.Zero; });
-        NativeHost.On(typeof(Material), "NativeMethodInfoPtr_IsLocalKeywordEnabled_Injected_Private_Boolean_byref_LocalKeyword_0",
+        NativeHost.On(IL2CPP.GetIl2CppMethod(klass, false, "IsLocalKeywordEnabled_Injected", "System.Boolean", "UnityEngine.Rendering.LocalKeyword&"),
             call => NativeHost.Box(enabled.Contains((call.Self, call.Arg(0)))));
 
         Assert.True(material.IsLocalKeywordEnabled_Injected(ref keyword));
@@ -89,7 +97,8 @@ public class EnginePartsTests
     public void J12_NewAnimatorRunsTheNativeCtorOnItsOwnObject()
     {
         IntPtr self = IntPtr.Zero;
-        NativeHost.On(typeof(Animator), "NativeMethodInfoPtr__ctor_Public_Void_0", call => { self = call.Self; return IntPtr.Zero; });
+        IntPtr klass = IL2CPP.GetIl2CppClass("UnityEngine.AnimationModule.dll", "UnityEngine", "Animator");
+        NativeHost.On(IL2CPP.GetIl2CppMethod(klass, false, ".ctor", "System.Void"), call => { self = call.Self; return IntPtr.Zero; });
 
         var animator = new Animator();
 
@@ -110,6 +119,9 @@ public class EnginePartsTests
         Assert.Null(ObjectUtility.MakeStrippedCube());
     }
 
+    private static IntPtr ParticleSystemMethod(string name, string returnType)
+        => IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UnityEngine.ParticleSystemModule.dll", "UnityEngine", "ParticleSystem"), false, name, returnType);
+
     [Fact]
     public void J16a_EachModuleGetterWrapsTheModuleItsNativeGetterReturns()
     {
@@ -118,11 +130,11 @@ public class EnginePartsTests
         Assert.IsAssignableFrom<UnityEngine.Component>(system);
         PropertyInfo[] modules = typeof(ParticleSystem).GetProperties().Where(p => p.PropertyType.Name.EndsWith("Module")).ToArray();
         Assert.Equal(20, modules.Length);
-        foreach (PropertyInfo p in modules)
+        var made = modules.ToDictionary(p => p, p => New(p.PropertyType));
+        foreach (var (p, module) in made)
+            NativeHost.On(ParticleSystemMethod("get_" + p.Name, "UnityEngine.ParticleSystem+" + p.PropertyType.Name), call => call.Self == ps ? module : IntPtr.Zero);
+        foreach (var (p, module) in made)
         {
-            IntPtr module = New(p.PropertyType);
-            NativeHost.On(typeof(ParticleSystem), $"NativeMethodInfoPtr_get_{p.Name}_Public_get_{p.PropertyType.Name}_0", call => call.Self == ps ? module : IntPtr.Zero);
-
             var got = (Il2CppSystem.ValueType)p.GetValue(system);
 
             Assert.IsType(p.PropertyType, got);
@@ -135,12 +147,12 @@ public class EnginePartsTests
     {
         IntPtr ps = New(typeof(ParticleSystem));
         var calls = new List<(string, IntPtr)>();
-        void Record(string handle, string name) => NativeHost.On(typeof(ParticleSystem), handle, call => { calls.Add((name, call.Self)); return IntPtr.Zero; });
-        Record("NativeMethodInfoPtr_ResetPreMappedBufferMemory_Public_Static_Void_0", "reset");
-        Record("NativeMethodInfoPtr_AllocateAxisOfRotationAttribute_Public_Void_0", "axis");
-        Record("NativeMethodInfoPtr_AllocateMeshIndexAttribute_Public_Void_0", "meshIndex");
+        void Record(string method, string name) => NativeHost.On(ParticleSystemMethod(method, "System.Void"), call => { calls.Add((name, call.Self)); return IntPtr.Zero; });
+        Record("ResetPreMappedBufferMemory", "reset");
+        Record("AllocateAxisOfRotationAttribute", "axis");
+        Record("AllocateMeshIndexAttribute", "meshIndex");
         var handle = new JobHandle { jobGroup = 0xABCDEF0123, version = 3 };
-        NativeHost.On(typeof(ParticleSystem), "NativeMethodInfoPtr_GetManagedJobHandle_Internal_JobHandle_0", call => call.Self == ps ? NativeHost.Box(handle) : IntPtr.Zero);
+        NativeHost.On(ParticleSystemMethod("GetManagedJobHandle", "Unity.Jobs.JobHandle"), call => call.Self == ps ? NativeHost.Box(handle) : IntPtr.Zero);
         var system = new ParticleSystem(ps);
 
         ParticleSystem.ResetPreMappedBufferMemory();
@@ -161,22 +173,32 @@ public class EnginePartsTests
         var store = new Dictionary<string, IntPtr>
         {
             ["preserveMeshAssetOnDestroy"] = NativeHost.Box(true),
+            ["sharedVertices"] = New(typeof(Native.IList<SharedVertex>)),
             ["sharedVertexLookup"] = New(typeof(Native.Dictionary<int, int>)),
+            ["sharedTextureLookup"] = New(typeof(Native.Dictionary<int, int>)),
         };
         var calls = new List<string>();
-        foreach (FieldInfo f in typeof(ProBuilderMesh).GetFields(BindingFlags.Static | BindingFlags.NonPublic).Where(f => f.Name.StartsWith("NativeMethodInfoPtr_")))
+        IntPtr klass = IL2CPP.GetIl2CppClass("Unity.ProBuilder.dll", "UnityEngine.ProBuilder", "ProBuilderMesh");
+        void On(string name, string returnType, NativeBody body, params string[] args)
+            => NativeHost.On(IL2CPP.GetIl2CppMethod(klass, false, name, returnType, args), call => { Assert.Equal(meshPtr, call.Self); return body(call); });
+        const string PB = "UnityEngine.ProBuilder.", Generic = "System.Collections.Generic.", Lookup = Generic + "Dictionary<System.Int32,System.Int32>";
+        // The first six have a setter too.
+        var properties = new[]
         {
-            Match m = Regex.Match(f.Name, "^NativeMethodInfoPtr_(?:(get|set)_)?([A-Za-z]+)_(?:Public|Internal)_");
-            string kind = m.Groups[1].Value, name = m.Groups[2].Value;
-            NativeHost.On(typeof(ProBuilderMesh), f.Name, call =>
-            {
-                Assert.Equal(meshPtr, call.Self);
-                if (kind == "get") return store.GetValueOrDefault(name);
-                if (kind == "set") store[name] = call.Arg(0);
-                else calls.Add(name.StartsWith("Set") ? name + ":" + call.Arg(0) : name);
-                return IntPtr.Zero;
-            });
+            ("facesInternal", PB + "Face[]"), ("faces", Generic + "IList<" + PB + "Face>"), ("sharedVerticesInternal", PB + "SharedVertex[]"),
+            ("sharedVertices", Generic + "IList<" + PB + "SharedVertex>"), ("sharedTextures", PB + "SharedVertex[]"), ("positionsInternal", "UnityEngine.Vector3[]"),
+            ("preserveMeshAssetOnDestroy", "System.Boolean"), ("sharedVertexLookup", Lookup), ("sharedTextureLookup", Lookup),
+        };
+        for (int i = 0; i < properties.Length; i++)
+        {
+            var (name, type) = properties[i];
+            On("get_" + name, type, _ => store.GetValueOrDefault(name));
+            if (i < 6) On("set_" + name, "System.Void", call => { store[name] = call.Arg(0); return IntPtr.Zero; }, type);
         }
+        foreach (string name in new[] { "SetSharedVertices", "SetSharedTextures" })
+            On(name, "System.Void", call => { calls.Add(name + ":" + call.Arg(0)); return IntPtr.Zero; }, Generic + "IEnumerable<" + Generic + "KeyValuePair<System.Int32,System.Int32>>");
+        foreach (string name in new[] { "InvalidateSharedVertexLookup", "InvalidateSharedTextureLookup", "InvalidateFaces", "InvalidateCaches" })
+            On(name, "System.Void", _ => { calls.Add(name); return IntPtr.Zero; });
         var face = new Face(New(typeof(Face)));
         var shared = new SharedVertex(New(typeof(SharedVertex)));
         var faceList = new Native.IList<Face>(New(typeof(Native.IList<Face>)));
@@ -203,7 +225,7 @@ public class EnginePartsTests
         Assert.Equal(new Vector3(1, 2, 3), mesh.positionsInternal[0]);
         Assert.Null(mesh.sharedVertices);
         Assert.Equal(store["sharedVertexLookup"], mesh.sharedVertexLookup.Pointer);
-        Assert.Null(mesh.sharedTextureLookup);
+        Assert.Equal(store["sharedTextureLookup"], mesh.sharedTextureLookup.Pointer);
         Assert.Equal(new[] { "SetSharedVertices:" + pairs.Pointer, "SetSharedTextures:0", "InvalidateSharedVertexLookup",
             "InvalidateSharedTextureLookup", "InvalidateFaces", "InvalidateCaches" }, calls);
     }

@@ -192,6 +192,8 @@ public class Parts004To007Tests
         var trigger = new GameObject("awaited").AddComponent<AsyncAwakeTrigger>();
 
         UniTask awake = trigger.AwakeAsync();
+        // A native UniTask has no scheduler here: awaiting it must finish at once.
+        Assert.True(awake.GetAwaiter().IsCompleted);
         await awake;
 
         Assert.Equal(task, awake.Pointer);

@@ -20,9 +20,12 @@ public unsafe class SerializerMotionPhysicsTests
 
     // Registers a body that records (self, arguments) and returns the given result.
     private static List<IntPtr[]> Record(Type wrapper, string handle, int argCount, IntPtr result = default)
+        => Record(NativeHost.Handle(wrapper, handle), argCount, result);
+
+    private static List<IntPtr[]> Record(IntPtr method, int argCount, IntPtr result = default)
     {
         var calls = new List<IntPtr[]>();
-        NativeHost.On(wrapper, handle, c =>
+        NativeHost.On(method, c =>
         {
             var seen = new IntPtr[argCount + 1];
             seen[0] = c.Self;
@@ -267,10 +270,13 @@ public unsafe class SerializerMotionPhysicsTests
     {
         var methods = new List<IntPtr>();
         var args = new List<IntPtr[]>();
-        NativeBody body = c => { methods.Add(c.Method); args.Add(new[] { c.Arg(0), c.Arg(1) }); return NativeHost.Box(new MotionHandle { Index = methods.Count }); };
-        IntPtr anchored = NativeHost.On(typeof(LitMotionRectTransformExtensions), "NativeMethodInfoPtr_BindToAnchoredPosition_Public_Static_MotionHandle_MotionBuilder_3_Vector2_TOptions_TAdapter_RectTransform_0", body);
-        IntPtr size = NativeHost.On(typeof(LitMotionRectTransformExtensions), "NativeMethodInfoPtr_BindToSizeDelta_Public_Static_MotionHandle_MotionBuilder_3_Vector2_TOptions_TAdapter_RectTransform_0", body);
-        IntPtr alpha = NativeHost.On(typeof(LitMotionUGUIExtensions), "NativeMethodInfoPtr_BindToCanvasGroupAlpha_Public_Static_MotionHandle_MotionBuilder_3_Single_TOptions_TAdapter_CanvasGroup_0", body);
+        // Each native method answers its own number and the count of calls so far.
+        NativeBody Body(int member) => c => { methods.Add(c.Method); args.Add(new[] { c.Arg(0), c.Arg(1) }); return NativeHost.Box(new MotionHandle { Index = member * 10 + methods.Count }); };
+        IntPtr On(string klass, string name, string builder, string target, int member) => NativeHost.On(IL2CPP.GetIl2CppMethod(
+            IL2CPP.GetIl2CppClass("LitMotion.Extensions.dll", "LitMotion.Extensions", klass), true, name, "LitMotion.MotionHandle", "LitMotion.MotionBuilder<" + builder + ",TOptions,TAdapter>", target), Body(member));
+        IntPtr anchored = On("LitMotionRectTransformExtensions", "BindToAnchoredPosition", "UnityEngine.Vector2", "UnityEngine.RectTransform", 1);
+        IntPtr size = On("LitMotionRectTransformExtensions", "BindToSizeDelta", "UnityEngine.Vector2", "UnityEngine.RectTransform", 2);
+        IntPtr alpha = On("LitMotionUGUIExtensions", "BindToCanvasGroupAlpha", "System.Single", "UnityEngine.CanvasGroup", 3);
 
         var position = New<MotionBuilder<Vector2, NoOptions, Vector2Adapter>>();
         var other = New<MotionBuilder<Vector2, int, long>>();
@@ -278,10 +284,10 @@ public unsafe class SerializerMotionPhysicsTests
         var rect = New<RectTransform>();
         var group = New<CanvasGroup>();
 
-        Assert.Equal(1, position.BindToAnchoredPosition(rect).Index);
-        Assert.Equal(2, other.BindToAnchoredPosition(rect).Index);
-        Assert.Equal(3, position.BindToSizeDelta(rect).Index);
-        Assert.Equal(4, fade.BindToCanvasGroupAlpha(group).Index);
+        Assert.Equal(11, position.BindToAnchoredPosition(rect).Index);
+        Assert.Equal(12, other.BindToAnchoredPosition(rect).Index);
+        Assert.Equal(23, position.BindToSizeDelta(rect).Index);
+        Assert.Equal(34, fade.BindToCanvasGroupAlpha(group).Index);
 
         // Each options/adapter pair gets its own closed method, none of them the open definition.
         Assert.Equal(4, new HashSet<IntPtr>(methods).Count);
@@ -312,17 +318,21 @@ public unsafe class SerializerMotionPhysicsTests
         var solver = new ObiSolver(NativeHost.NewObject(typeof(ObiSolver)));
         var phases = New<ObiNativeIntList>();
         var orientations = New<ObiNativeQuaternionList>();
-        NativeHost.On(typeof(ObiSolver), "NativeMethodInfoPtr_get_phases_Public_get_ObiNativeIntList_0", c => c.Self == solver.Pointer ? phases.Pointer : IntPtr.Zero);
-        NativeHost.On(typeof(ObiSolver), "NativeMethodInfoPtr_get_orientationDeltas_Public_get_ObiNativeQuaternionList_0", _ => orientations.Pointer);
-        var updates = Record(typeof(ObiSolver), "NativeMethodInfoPtr_Update_Private_Void_0", 0);
+        var diffusion = New<ObiNativeFloatList>();
+        IntPtr klass = IL2CPP.GetIl2CppClass("Obi.dll", "Obi", "ObiSolver");
+        IntPtr Method(string name, string returnType) => IL2CPP.GetIl2CppMethod(klass, false, name, returnType);
+        NativeHost.On(Method("get_phases", "Obi.ObiNativeIntList"), c => c.Self == solver.Pointer ? phases.Pointer : IntPtr.Zero);
+        NativeHost.On(Method("get_orientationDeltas", "Obi.ObiNativeQuaternionList"), _ => orientations.Pointer);
+        NativeHost.On(Method("get_diffusion", "Obi.ObiNativeFloatList"), _ => diffusion.Pointer);
+        var updates = Record(Method("Update", "System.Void"), 0);
 
         Assert.Same(phases, solver.phases);
         Assert.Same(orientations, solver.orientationDeltas);
-        Assert.Null(solver.diffusion);
+        Assert.Same(diffusion, solver.diffusion);
         solver.Update();
         Assert.Equal(solver.Pointer, Assert.Single(updates)[0]);
 
-        NativeHost.On(typeof(ObiSolver), "NativeMethodInfoPtr_Update_Private_Void_0", _ => throw new InvalidOperationException("solver not initialized"));
+        NativeHost.On(Method("Update", "System.Void"), _ => throw new InvalidOperationException("solver not initialized"));
         Assert.Contains("solver not initialized", Assert.Throws<Il2CppException>(() => solver.Update()).Message);
     }
 
@@ -332,13 +342,17 @@ public unsafe class SerializerMotionPhysicsTests
         var job = new CalculateQueryDistances();
         job.simplexCounts = new SimplexCounts { pointCount = 1, edgeCount = 2, triangleCount = 3 };
 
-        IntPtr field = job.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeHost.Handle(typeof(CalculateQueryDistances), "NativeFieldInfoPtr_prevPositions"));
-        *(long*)field = 0x1234;
+        // The native fields, at the offsets the runtime gives for them by name.
+        IntPtr klass = IL2CPP.GetIl2CppClass("Obi.dll", "Obi", "CalculateQueryDistances");
+        long* At(string field) => (long*)(job.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(klass, field)));
+        *At("prevPositions") = 0x1234;
+        *At("radii") = 0x5678;
         var positions = job.prevPositions;
-        *(long*)field = 0;
+        var radii = job.radii;
+        *At("prevPositions") = *At("radii") = 0;
 
         Assert.Equal(0x1234, *(long*)IL2CPP.il2cpp_object_unbox(positions.Pointer));
-        Assert.Equal(0, *(long*)IL2CPP.il2cpp_object_unbox(job.radii.Pointer));
+        Assert.Equal(0x5678, *(long*)IL2CPP.il2cpp_object_unbox(radii.Pointer));
         Assert.Equal("Unity.Collections.NativeArray`1", NativeHost.ClassName(NativeHost.ClassOf(job.queryResults.Pointer)));
         Assert.Equal("Unity.Collections.NativeList`1", NativeHost.ClassName(NativeHost.ClassOf(job.simplices.Pointer)));
         Assert.Equal((1, 2, 3), (job.simplexCounts.pointCount, job.simplexCounts.edgeCount, job.simplexCounts.triangleCount));
