@@ -207,32 +207,36 @@ public class AssetBundleTests
         var op = new AssetBundleLoadAssetOperation("b", "a", null, typeof(Sprite));
         var data = new AssetBundleManifestData("b", "a", "m");
         Il2CppSystem.Type type = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Sprite>.NativeClassPtr));
+        var all = new AssetBundleLoadAssetOperation("b", null, null, typeof(Sprite));
         var seen = new List<string>();
-        Type wrapper = typeof(SATS.AssetBundleManager);
-        NativeHost.On(wrapper, "NativeMethodInfoPtr_LoadAsset_Public_Static_AssetBundleLoadAssetOperation_String_String_Type_String_0", call =>
+        IntPtr loading = NativeHost.NewObject(typeof(Il2CppSystem.Collections.Generic.HashSet<string>));
+        // The native methods as the runtime names them, apart from the wrapper's handles.
+        IntPtr sats = IL2CPP.GetIl2CppClass("IL.dll", "SATS", "AssetBundleManager");
+        const string str = "System.String", operation = "AssetBundleLoadAssetOperation";
+        NativeHost.On(IL2CPP.GetIl2CppMethod(sats, false, "LoadAsset", operation, str, str, "System.Type", str), call =>
         {
             seen.AddRange(new[] { call.String(0), call.String(1), call.Object<Il2CppSystem.Type>(2).Name, call.String(3) });
             return op.Pointer;
         });
-        NativeHost.On(wrapper, "NativeMethodInfoPtr_LoadAllAsset_Public_Static_AssetBundleLoadAssetOperation_AssetBundleManifestData_Type_0",
-            call => call.Object<AssetBundleManifestData>(0) == data ? op.Pointer : IntPtr.Zero);
-        NativeHost.On(wrapper, "NativeMethodInfoPtr_IsAsyncLoading_Public_Static_Boolean_String_0", call => NativeHost.Box(call.String(0) == "busy"));
-        NativeHost.On(wrapper, "NativeMethodInfoPtr_LoadAssetBundleInternalAsync_Public_Static_UniTask_1_Boolean_String_String_0", call =>
+        NativeHost.On(IL2CPP.GetIl2CppMethod(sats, false, "LoadAllAsset", operation, "AssetBundleManifestData", "System.Type"),
+            call => call.Object<AssetBundleManifestData>(0) == data ? all.Pointer : IntPtr.Zero);
+        NativeHost.On(IL2CPP.GetIl2CppMethod(sats, false, "IsAsyncLoading", "System.Boolean", str), call => NativeHost.Box(call.String(0) == "busy"));
+        NativeHost.On(IL2CPP.GetIl2CppMethod(sats, false, "LoadAssetBundleInternalAsync", "Cysharp.Threading.Tasks.UniTask<System.Boolean>", str, str), call =>
         {
             IntPtr task = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Cysharp.Threading.Tasks.UniTask<bool>>.NativeClassPtr);
             *(bool*)(IL2CPP.il2cpp_object_unbox(task) + IntPtr.Size) = call.String(0) == "b" && call.String(1) == null;
             return task;
         });
-        NativeHost.On(wrapper, "NativeMethodInfoPtr_get_asyncLoadingList_Private_Static_get_HashSet_1_String_0", _ => IntPtr.Zero);
+        NativeHost.On(IL2CPP.GetIl2CppMethod(sats, false, "get_asyncLoadingList", "System.Collections.Generic.HashSet<System.String>"), _ => loading);
 
         Assert.Same(op, SATS.AssetBundleManager.LoadAsset("b", "a", type, "m"));
         Assert.Equal(new[] { "b", "a", "Sprite", "m" }, seen);
-        Assert.Same(op, SATS.AssetBundleManager.LoadAllAsset(data, type));
+        Assert.Same(all, SATS.AssetBundleManager.LoadAllAsset(data, type));
         Assert.Null(SATS.AssetBundleManager.LoadAllAsset(new AssetBundleManifestData("x", null, null), type));
         Assert.True(SATS.AssetBundleManager.IsAsyncLoading("busy"));
         Assert.False(SATS.AssetBundleManager.IsAsyncLoading("idle"));
         Assert.True(SATS.AssetBundleManager.LoadAssetBundleInternalAsync("b").AsTask().Result);
-        Assert.Null(SATS.AssetBundleManager.asyncLoadingList);
+        Assert.Equal(loading, SATS.AssetBundleManager.asyncLoadingList.Pointer);
     }
 
     [Fact]

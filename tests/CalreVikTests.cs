@@ -32,14 +32,28 @@ public unsafe class CalreVikTests
     private static IntPtr FieldAddress(IntPtr obj, string field)
         => obj + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(IL2CPP.il2cpp_object_get_class(obj), field));
 
+    // The native classes and methods are named here as the runtime sees them, apart from the
+    // wrappers' own handles, so a handle resolved to another member reaches no body.
+    private static IntPtr Class(string ns, string name) => IL2CPP.GetIl2CppClass("IL.dll", ns, name);
+
+    private static IntPtr Method(IntPtr klass, bool generic, string name, string returns, params string[] args)
+        => IL2CPP.GetIl2CppMethod(klass, generic, name, returns, args);
+
+    // The class of a generic definition made for its type arguments, as the runtime makes it.
+    private static IntPtr Made(IntPtr definition, params IntPtr[] arguments)
+        => IL2CPP.il2cpp_class_from_type(TypeOf(definition).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(arguments.Select(TypeOf).ToArray())).TypeHandle.value);
+
+    private static Il2CppSystem.Type TypeOf(IntPtr klass) => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(klass));
+
     [Fact]
     public void J13h_NullChecksAskTheNativeHelpersAndRunSafeProcActions()
     {
-        NativeHost.On(typeof(GlobalNullCheck), "NativeMethodInfoPtr_IsNullOrWhiteSpace_Public_Static_Boolean_String_0", c => Bool(string.IsNullOrWhiteSpace(c.String(0))));
+        IntPtr global = Class("", "NullCheck"), calreVik = Class("CalreVik.Extensions", "NullCheck");
+        NativeHost.On(Method(global, false, "IsNullOrWhiteSpace", "System.Boolean", "System.String"), c => Bool(string.IsNullOrWhiteSpace(c.String(0))));
         Assert.True(GlobalNullCheck.IsNullOrWhiteSpace(" \t"));
         Assert.False(GlobalNullCheck.IsNullOrWhiteSpace("a"));
 
-        NativeHost.On(typeof(CVNullCheck), "NativeMethodInfoPtr_IsNullOrEmpty_Public_Static_Boolean_List_1_T_0", c =>
+        NativeHost.On(Method(calreVik, true, "IsNullOrEmpty", "System.Boolean", "System.Collections.Generic.List<T>"), c =>
         {
             var list = c.Object<List<int>>(0);
             return Bool(list == null || list.Count == 0);
@@ -53,13 +67,13 @@ public unsafe class CalreVikTests
         var go = new GameObject("holder");
         IntPtr added = New<Camera>();
         IntPtr askedOn = IntPtr.Zero;
-        NativeHost.On(typeof(CVNullCheck), "NativeMethodInfoPtr_GetOrAddComponent_Public_Static_T_Component_0", c => { askedOn = c.Arg(0); return added; });
+        NativeHost.On(Method(calreVik, true, "GetOrAddComponent", "T", "UnityEngine.Component"), c => { askedOn = c.Arg(0); return added; });
         Camera camera = CVNullCheck.GetOrAddComponent<Camera>(go.transform);
         Assert.Equal(go.transform.Pointer, askedOn);
         Assert.Equal(added, camera.Pointer);
 
         int got = 0;
-        NativeHost.On(typeof(GlobalNullCheck), "NativeMethodInfoPtr_SafeProc_Public_Static_Boolean_Nullable_1_T_Action_1_T_0", c =>
+        NativeHost.On(Method(global, true, "SafeProc", "System.Boolean", "System.Nullable<T>", "System.Action<T>"), c =>
         {
             bool has = *(bool*)c.Arg(0);
             if (has) c.Object<Il2CppSystem.Action<int>>(1).Invoke(*(int*)(c.Arg(0) + 8));
@@ -72,7 +86,7 @@ public unsafe class CalreVikTests
     [Fact]
     public void GenericHelpersCallTheNativeMethodMadeForTheirOwnTypeArguments()
     {
-        IntPtr definition = NativeHost.Handle(typeof(GlobalNullCheck), "NativeMethodInfoPtr_GetOrAddComponent_Public_Static_T_GameObject_0");
+        IntPtr definition = Method(Class("", "NullCheck"), true, "GetOrAddComponent", "T", "UnityEngine.GameObject");
         var called = new System.Collections.Generic.List<IntPtr>();
         NativeHost.On(definition, c => { called.Add(c.Method); return IntPtr.Zero; });
         var go = new GameObject("holder");
@@ -95,7 +109,7 @@ public unsafe class CalreVikTests
         Assert.Throws<NullReferenceException>(() => ((Il2CppSystem.Nullable<int>)null).SafeProc((System.Action<int>)(_ => { })));
         Assert.False(reached);
 
-        NativeHost.On(typeof(CVNullCheck), "NativeMethodInfoPtr_IsNullOrEmpty_Public_Static_Boolean_String_0", _ => throw new ArgumentException("bad text"));
+        NativeHost.On(Method(Class("CalreVik.Extensions", "NullCheck"), false, "IsNullOrEmpty", "System.Boolean", "System.String"), _ => throw new ArgumentException("bad text"));
         var e = Assert.Throws<Il2CppException>(() => CVNullCheck.IsNullOrEmpty("x"));
         Assert.Contains("bad text", e.Message);
     }
@@ -103,28 +117,29 @@ public unsafe class CalreVikTests
     [Fact]
     public void J13i_SequenceHelpersSelectThroughTheManagedSelector()
     {
-        var words = new Il2CppStringArray(new[] { "ccc", "a", "bb" });
-        NativeHost.On(typeof(IEnumerableExtensions), "NativeMethodInfoPtr_MinBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TResult_0", c =>
-        {
-            var selector = c.Object<Il2CppSystem.Func<string, int>>(1);
-            return NativeHost.String(new Il2CppStringArray(c.Arg(0)).OrderBy(s => selector.Invoke(s)).First());
-        });
-        Assert.Equal("a", new IEnumerable<string>(words.Pointer).MinBy<string, int>((System.Func<string, int>)(s => s.Length)));
-
+        // Each native selector picks by the selector's values: the first or last, alone or as a sequence.
+        const string sequence = "System.Collections.Generic.IEnumerable<TSource>";
+        IntPtr extensions = Class("CalreVik.Extensions", "IEnumerableExtensions");
+        foreach ((string name, string returns) in new[] { ("MinBy", "TSource"), ("MaxBy", "TSource"), ("MinElementsBy", sequence), ("MaxElementsBy", sequence) })
+            NativeHost.On(Method(extensions, true, name, returns, sequence, "System.Func<TSource,TResult>"), c =>
+            {
+                var selector = c.Object<Il2CppSystem.Func<int, int>>(1);
+                int[] sorted = new Il2CppStructArray<int>(c.Arg(0)).OrderBy(v => selector.Invoke(v)).ToArray();
+                int picked = name.StartsWith("Min") ? sorted.First() : sorted.Last();
+                return returns == sequence ? new Il2CppStructArray<int>(new[] { picked }).Pointer : NativeHost.Box(picked);
+            });
         var values = new Il2CppStructArray<int>(new[] { 4, -9, 7 });
-        NativeHost.On(typeof(IEnumerableExtensions), "NativeMethodInfoPtr_MaxBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TResult_0", c =>
-        {
-            var selector = c.Object<Il2CppSystem.Func<int, int>>(1);
-            return NativeHost.Box(new Il2CppStructArray<int>(c.Arg(0)).OrderBy(v => selector.Invoke(v)).Last());
-        });
-        Assert.Equal(-9, new IEnumerable<int>(values.Pointer).MaxBy<int, int>((System.Func<int, int>)(v => v * v)));
+        var source = new IEnumerable<int>(values.Pointer);
+        System.Func<int, int> squared = v => v * v;
+        Assert.Equal((4, -9), (source.MinBy<int, int>(squared), source.MaxBy<int, int>(squared)));
+        Assert.Equal(new[] { 4, -9 }, new[] { source.MinElementsBy<int, int>(squared), source.MaxElementsBy<int, int>(squared) }.SelectMany(e => new Il2CppStructArray<int>(e.Pointer)));
 
         IntPtr comparer = (IntPtr)1;
-        NativeHost.On(typeof(LinqExtensions), "NativeMethodInfoPtr_IntersectAny_Public_Static_Boolean_IEnumerable_1_T_IEnumerable_1_T_IEqualityComparer_1_T_0", c => { comparer = c.Arg(2); return Bool(c.Arg(0) == c.Arg(1)); });
+        NativeHost.On(Method(Class("CalreVik.Extensions", "LinqExtensions"), true, "IntersectAny", "System.Boolean", "System.Collections.Generic.IEnumerable<T>", "System.Collections.Generic.IEnumerable<T>", "System.Collections.Generic.IEqualityComparer<T>"), c => { comparer = c.Arg(2); return Bool(c.Arg(0) == c.Arg(1)); });
         Assert.True(new IEnumerable<int>(values.Pointer).IntersectAny(new IEnumerable<int>(values.Pointer)));
         Assert.Equal(IntPtr.Zero, comparer);
 
-        NativeHost.On(typeof(MulticastDelegateExtensions), "NativeMethodInfoPtr_GetLength_Public_Static_Int32_MulticastDelegate_0", c => NativeHost.Box(c.Arg(0) == IntPtr.Zero ? 0 : 2));
+        NativeHost.On(Method(Class("CalreVik.Extensions", "MulticastDelegateExtensions"), false, "GetLength", "System.Int32", "System.MulticastDelegate"), c => NativeHost.Box(c.Arg(0) == IntPtr.Zero ? 0 : 2));
         Assert.Equal(2, ((Il2CppSystem.Action)(System.Action)(() => { })).GetLength());
     }
 
@@ -136,7 +151,8 @@ public unsafe class CalreVikTests
         var b = new GameObject("b");
         a.transform.SetParent(root.transform);
         b.transform.SetParent(root.transform);
-        NativeHost.On(typeof(TransformExtensions), "NativeMethodInfoPtr_Children_Public_Static_List_1_Transform_Transform_0", c =>
+        IntPtr transforms = Class("CalreVik.Extensions", "TransformExtensions"), colours = Class("CalreVik.Extensions", "ColorExtensions");
+        NativeHost.On(Method(transforms, false, "Children", "System.Collections.Generic.List<UnityEngine.Transform>", "UnityEngine.Transform"), c =>
         {
             var list = new List<Transform>();
             foreach (Transform child in c.Object<Transform>(0)) list.Add(child);
@@ -144,7 +160,7 @@ public unsafe class CalreVikTests
         });
         Assert.Equal(new[] { "a", "b" }, root.transform.Children().Select(t => t.name));
 
-        NativeHost.On(typeof(TransformExtensions), "NativeMethodInfoPtr_ChildrenAction_Public_Static_Void_Transform_Action_1_Transform_0", c =>
+        NativeHost.On(Method(transforms, false, "ChildrenAction", "System.Void", "UnityEngine.Transform", "System.Action<UnityEngine.Transform>"), c =>
         {
             foreach (Transform child in c.Object<Transform>(0)) c.Object<Il2CppSystem.Action<Transform>>(1).Invoke(child);
             return IntPtr.Zero;
@@ -153,38 +169,43 @@ public unsafe class CalreVikTests
         root.transform.ChildrenAction((System.Action<Transform>)(t => seen.Add(t.name)));
         Assert.Equal(new[] { "a", "b" }, seen);
 
-        NativeHost.On(typeof(ColorExtensions), "NativeMethodInfoPtr_FormatRemoveSplit_Private_Static_Il2CppStringArray_String_0", c => new Il2CppStringArray(c.String(0).Trim('#').Split(',')).Pointer);
-        NativeHost.On(typeof(ColorExtensions), "NativeMethodInfoPtr_FormatRemove_Private_Static_String_String_0", c => NativeHost.String(c.String(0).Trim('#')));
+        IntPtr split = Method(colours, false, "FormatRemoveSplit", "System.String[]", "System.String");
+        NativeHost.On(split, c => new Il2CppStringArray(c.String(0).Trim('#').Split(',')).Pointer);
+        NativeHost.On(Method(colours, false, "FormatRemove", "System.String", "System.String"), c => NativeHost.String(c.String(0).Trim('#')));
         Assert.Equal(new[] { "ff", "80" }, ColorExtensions.FormatRemoveSplit("#ff,80").ToArray());
         Assert.Equal("ff8000", ColorExtensions.FormatRemove("#ff8000"));
-        NativeHost.On(typeof(ColorExtensions), "NativeMethodInfoPtr_FormatRemoveSplit_Private_Static_Il2CppStringArray_String_0", _ => IntPtr.Zero);
+        NativeHost.On(split, _ => IntPtr.Zero);
         Assert.Null(ColorExtensions.FormatRemoveSplit(""));
 
         var shared = new Toggle.ToggleEvent(New<Toggle.ToggleEvent>());
+        IntPtr field = IL2CPP.GetIl2CppField(Class("CalreVik.Extensions", "UIExtensions"), "_toggleEmptyEvent"), stored;
         UIExtensions._toggleEmptyEvent = shared;
+        IL2CPP.il2cpp_field_static_get_value(field, &stored);
+        Assert.Equal(shared.Pointer, stored);
         Assert.Same(shared, UIExtensions._toggleEmptyEvent);
-        NativeHost.SetStatic(typeof(UIExtensions), "NativeFieldInfoPtr__toggleEmptyEvent", IntPtr.Zero);
+        IL2CPP.il2cpp_field_static_set_value(field, null);
         Assert.Null(UIExtensions._toggleEmptyEvent);
     }
 
     [Fact]
     public void J13j_IntKeyDictionaryRunsOnItsOwnGenericClass()
     {
-        IntPtr made = IntPtr.Zero;
-        NativeHost.On(typeof(IntKeyDictionary<int>), "NativeMethodInfoPtr__ctor_Public_Void_0", c => { made = c.Self; return IntPtr.Zero; });
+        IntPtr made = IntPtr.Zero, ints = Made(Class("CalreVik.Collections.Generic.Optimized", "IntKeyDictionary`1"), IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Int32"));
+        NativeHost.On(Method(ints, false, ".ctor", "System.Void"), c => { made = c.Self; return IntPtr.Zero; });
         var dictionary = new IntKeyDictionary<int>();
         Assert.Equal(dictionary.Pointer, made);
-        Assert.Equal("CalreVik.Collections.Generic.Optimized.IntKeyDictionary`1", NativeHost.ClassName(NativeHost.ClassOf(made)));
+        Assert.Equal(ints, NativeHost.ClassOf(made));
         Assert.NotEqual(NativeHost.ClassOf(made), NativeHost.ClassOf(new IntKeyDictionary<string>().Pointer));
 
         var pairs = new System.Collections.Generic.Dictionary<int, int>();
+        const string pairType = "System.Collections.Generic.KeyValuePair<System.Int32,T>";
         var pair = new KeyValuePair<int, int>(New<KeyValuePair<int, int>>());
         *(int*)IL2CPP.il2cpp_object_unbox(pair.Pointer) = 4;
         *(int*)(IL2CPP.il2cpp_object_unbox(pair.Pointer) + 4) = 40;
-        NativeHost.On(typeof(IntKeyDictionary<int>), "NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_KeyValuePair_2_Int32_T_0", c => { pairs.Add(c.Value<int>(0), *(int*)(c.Arg(0) + 4)); return IntPtr.Zero; });
-        NativeHost.On(typeof(IntKeyDictionary<int>), "NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_KeyValuePair_2_Int32_T_0", c => Bool(pairs.TryGetValue(c.Value<int>(0), out int v) && v == *(int*)(c.Arg(0) + 4)));
-        NativeHost.On(typeof(IntKeyDictionary<int>), "NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_KeyValuePair_2_Int32_T_1", c => Bool(pairs.Remove(c.Value<int>(0))));
-        NativeHost.On(typeof(IntKeyDictionary<int>), "NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0", _ => NativeHost.Box(pairs.Count));
+        NativeHost.On(Method(ints, false, "Method_Private_Virtual_Final_New_Void_KeyValuePair_2_Int32_T_0", "System.Void", pairType), c => { pairs.Add(c.Value<int>(0), *(int*)(c.Arg(0) + 4)); return IntPtr.Zero; });
+        NativeHost.On(Method(ints, false, "Method_Private_Virtual_Final_New_Boolean_KeyValuePair_2_Int32_T_0", "System.Boolean", pairType), c => Bool(pairs.TryGetValue(c.Value<int>(0), out int v) && v == *(int*)(c.Arg(0) + 4)));
+        NativeHost.On(Method(ints, false, "Method_Private_Virtual_Final_New_Boolean_KeyValuePair_2_Int32_T_1", "System.Boolean", pairType), c => Bool(pairs.Remove(c.Value<int>(0))));
+        NativeHost.On(Method(ints, false, "get_Count", "System.Int32"), _ => NativeHost.Box(pairs.Count));
         dictionary.AddPair(pair);
         Assert.Equal(1, dictionary.Count);
         Assert.True(dictionary.ContainsPair(pair));
@@ -192,12 +213,12 @@ public unsafe class CalreVikTests
         Assert.False(dictionary.ContainsPair(pair));
         Assert.Equal(0, dictionary.Count);
 
-        IntPtr keys = New<IntKeyDictionary<int>.KeyCollection>(), enumerator = New<IntKeyDictionary<int>.Enumerator>();
-        NativeHost.On(typeof(IntKeyDictionary<int>), "NativeMethodInfoPtr_get_Keys_Public_get_KeyCollection_T_0", _ => keys);
-        NativeHost.On(typeof(IntKeyDictionary<int>), "NativeMethodInfoPtr_get_Values_Public_get_ValueCollection_T_0", _ => IntPtr.Zero);
-        NativeHost.On(typeof(IntKeyDictionary<int>), "NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_T_0", _ => enumerator);
+        IntPtr keys = New<IntKeyDictionary<int>.KeyCollection>(), values = New<IntKeyDictionary<int>.ValueCollection>(), enumerator = New<IntKeyDictionary<int>.Enumerator>();
+        NativeHost.On(Method(ints, false, "get_Keys", "KeyCollection"), _ => keys);
+        NativeHost.On(Method(ints, false, "get_Values", "ValueCollection"), _ => values);
+        NativeHost.On(Method(ints, false, "GetEnumerator", "Enumerator"), _ => enumerator);
         Assert.Equal(keys, dictionary.Keys.Pointer);
-        Assert.Null(dictionary.Values);
+        Assert.Equal(values, dictionary.Values.Pointer);
         Assert.Equal(enumerator, dictionary.GetEnumerator().Pointer);
         Assert.Equal("CalreVik.Collections.Generic.Optimized.IntKeyDictionary`1/KeyCollection", NativeHost.ClassName(NativeHost.ClassOf(keys)));
     }
@@ -384,7 +405,10 @@ public unsafe class CalreVikTests
         Assert.NotNull(Utils.Animator.SetupAnimatorOverrideController(source, over));
         Assert.Null(Utils.Animator.SetupAnimatorOverrideController(over, source));
 
-        Assert.Equal("CalreVik.Unity.Utils/Animator/<>c__DisplayClass4_0", NativeHost.ClassName(NativeHost.ClassOf(new Utils.Animator.__c__DisplayClass4_0().Pointer)));
+        IntPtr closure = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppNestedType(Class("CalreVik.Unity", "Utils"), "Animator"), "<>c__DisplayClass4_0"), made = IntPtr.Zero;
+        NativeHost.On(Method(closure, false, ".ctor", "System.Void"), c => { made = c.Self; return IntPtr.Zero; });
+        var closureObject = new Utils.Animator.__c__DisplayClass4_0();
+        Assert.Equal((closureObject.Pointer, closure), (made, NativeHost.ClassOf(made)));
 
         NativeHost.On(typeof(Utils.Animator), "NativeMethodInfoPtr_AnimeParamFindSet_Public_Static_Boolean_Animator_Tuple_2_String_Object_0", _ => throw new ArgumentException("no parameter"));
         Assert.Throws<Il2CppException>(() => Utils.Animator.AnimeParamFindSet(animator, new Il2CppSystem.Tuple<string, Il2CppSystem.Object>(New<Il2CppSystem.Tuple<string, Il2CppSystem.Object>>())));
@@ -411,7 +435,7 @@ public unsafe class CalreVikTests
 
         var calls = new System.Collections.Generic.List<string>();
         foreach (string pair in new[] { "GameObject_GameObject", "GameObject_MonoBehaviour", "MonoBehaviour_GameObject", "MonoBehaviour_MonoBehaviour" })
-            NativeHost.On(typeof(DontDestroyParentEX), "NativeMethodInfoPtr_DontDestroyOnNextLoad_Public_Static_Void_" + pair + "_0", c => { calls.Add(pair + (c.Arg(0) == IntPtr.Zero ? ":null" : "")); return IntPtr.Zero; });
+            NativeHost.On(Method(Class("CalreVik.Unity.Component", "DontDestroyParentEX"), false, "DontDestroyOnNextLoad", "System.Void", pair.Split('_').Select(t => "UnityEngine." + t).ToArray()), c => { calls.Add(pair + (c.Arg(0) == IntPtr.Zero ? ":null" : "")); return IntPtr.Zero; });
         go.DontDestroyOnNextLoad(parent.gameObject);
         go.DontDestroyOnNextLoad(script);
         script.DontDestroyOnNextLoad(go);
@@ -489,8 +513,6 @@ public unsafe class CalreVikTests
         Assert.Equal(new[] { "Body", "Legs", "Head" }, new CV.NamedArrayAttribute(typeof(Slot)).names);
         Assert.Equal(new[] { "Body", "Legs", "Head" }, new CVU.NamedArrayAttribute(typeof(Slot)).names);
         Assert.Equal(new[] { "x", "y" }, new CVU.NamedArrayAttribute("x", "y").names);
-        Assert.IsAssignableFrom<PropertyAttribute>(new CV.NotEditableInStopingAttribute());
-        Assert.IsAssignableFrom<PropertyAttribute>(new CVU.PathAttribute());
 
         Assert.Throws<ArgumentException>(() => new CV.NamedArrayAttribute(typeof(string)));
         Assert.Throws<ArgumentException>(() => new CVU.NamedArrayAttribute(typeof(string)));

@@ -73,6 +73,15 @@ public class NetworkTests
 
     private static IntPtr NewNative(Type wrapper) => NativeHost.NewObject(wrapper);
 
+    // Native classes and fields named as the runtime sees them, apart from the wrappers' handles.
+    private static IntPtr ApiClass(params string[] nested)
+        => nested.Aggregate(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Network", "NetworkAPIInfo"), IL2CPP.GetIl2CppNestedType);
+
+    private static unsafe T Field<T>(Il2CppSystem.Object obj, IntPtr klass, string field) where T : unmanaged
+        => *(T*)(obj.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(klass, field)));
+
+    private static string Text(Il2CppSystem.Object obj, IntPtr klass, string field) => IL2CPP.Il2CppStringToManaged(Field<IntPtr>(obj, klass, field));
+
     // ---- jobs ----
 
     [Fact]
@@ -118,10 +127,17 @@ public class NetworkTests
         var again = new API.ResultSceneData(scene.Pointer);
         Assert.Equal(("9", "Beach", 1, true), (again.id, again.name, again.maleCount, again.compressed));
         Assert.Equal((30, 4), (again.count.download.total, again.count.download.sevenDays));
+        IntPtr data = ApiClass("SceneData"), download = ApiClass("ResultSceneData", "DLData");
+        Assert.Equal(("9", "Beach", 3725, 1, true), (Text(scene, data, "id"), Text(scene, data, "name"), Field<int>(scene, data, "playTime"), Field<int>(scene, data, "maleCount"), Field<bool>(scene, data, "compressed")));
+        Assert.Equal((30, 4), (Field<int>(again.count.download, download, "total"), Field<int>(again.count.download, download, "sevenDays")));
         Assert.Equal("01:02:05", again.PlayTime);
         Assert.Equal("http://scenes.test/api/scene/view?userId=u1&id=9", API.SceneData.GetURL("u1", again.id));
         Assert.True(check.Check(scene.GenerateSceneDataInfo()));
         Assert.Equal(12, main.GetPageDrawCount());
+        // Wrapped as the base filter, the object reaches the base class's Check.
+        IntPtr checkBase = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Network.Downloader", "DLSearchView"), "CheckInfoBase");
+        NativeHost.On(IL2CPP.GetIl2CppMethod(checkBase, false, "Check", "System.Boolean", "NetworkInformation.BaseIndex"), c => NativeHost.Box(c.Arg(0) == info));
+        Assert.True(new DLSearchView.CheckInfoBase(check.Pointer).Check(scene.GenerateSceneDataInfo()));
     }
 
     [Fact]
@@ -173,6 +189,7 @@ public class NetworkTests
         var token = new Il2CppSystem.Threading.CancellationToken(NativeHost.NewObject(typeof(Il2CppSystem.Threading.CancellationToken)));
 
         Assert.Equal("u1:pw", user);
+        Assert.Equal(seen.user.Pointer, Field<IntPtr>(post, ApiClass("DeleteSceneInfo", "PostSceneData"), "user"));
         Assert.Equal("/chara/delete?userId=u1&id=5", API.DeleteCharaInfo.GetURL("u1", "5"));
         Assert.Equal("http://scenes.test/api/scene/d0014711001?adid=u1&id=5", API.DeleteSceneInfo.GetURL("u1", "5"));
         Assert.Equal(1, dialog.OpenAsync("Delete?", token).GetAwaiter().GetResult());
@@ -208,15 +225,16 @@ public class NetworkTests
     {
         using var server = new Loopback(_ => (200, "ok"));
         // The native record keeps its two values in its backing fields.
-        uint header = IL2CPP.il2cpp_field_get_offset(NativeHost.Handle(typeof(API.RequestHeader), "NativeFieldInfoPtr__Header_k__BackingField"));
-        uint value = IL2CPP.il2cpp_field_get_offset(NativeHost.Handle(typeof(API.RequestHeader), "NativeFieldInfoPtr__Value_k__BackingField"));
-        NativeHost.On(typeof(API.RequestHeader), "NativeMethodInfoPtr__ctor_Public_Void_String_String_0", c =>
+        IntPtr record = ApiClass("RequestHeader");
+        uint header = IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(record, "<Header>k__BackingField"));
+        uint value = IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(record, "<Value>k__BackingField"));
+        NativeHost.On(IL2CPP.GetIl2CppMethod(record, false, ".ctor", "System.Void", "System.String", "System.String"), c =>
         {
             unsafe { *(IntPtr*)(c.Self + (int)header) = c.Arg(0); *(IntPtr*)(c.Self + (int)value) = c.Arg(1); }
             return IntPtr.Zero;
         });
-        NativeHost.On(typeof(API.RequestHeader), "NativeMethodInfoPtr_get_Header_Public_get_String_0", c => { unsafe { return *(IntPtr*)(c.Self + (int)header); } });
-        NativeHost.On(typeof(API.RequestHeader), "NativeMethodInfoPtr_get_Value_Public_get_String_0", c => { unsafe { return *(IntPtr*)(c.Self + (int)value); } });
+        NativeHost.On(IL2CPP.GetIl2CppMethod(record, false, "get_Header", "System.String"), c => { unsafe { return *(IntPtr*)(c.Self + (int)header); } });
+        NativeHost.On(IL2CPP.GetIl2CppMethod(record, false, "get_Value", "System.String"), c => { unsafe { return *(IntPtr*)(c.Self + (int)value); } });
         NativeHost.On(typeof(API), "NativeMethodInfoPtr_SetRequestHeaderToken_Public_Static_Void_UnityWebRequest_0", c =>
         {
             c.Object<UnityWebRequest>(0).SetRequestHeader(API.TokenHeader.Header, API.TokenHeader.Value);
@@ -380,12 +398,13 @@ public class NetworkTests
     public void J14i_ClothesOptionEditorCallsTheNativeEditor()
     {
         IntPtr human = IntPtr.Zero, component = IntPtr.Zero;
-        int refreshed = 0;
+        int refreshed = 0, baseRefreshed = 0;
         IntPtr toggles = new Il2CppReferenceArray<Toggle>(new[] { new GameObject("T").AddComponent<Toggle>() }).Pointer;
         NativeHost.On(typeof(CharacterCreation.UI.View.Clothes.OptionEdit), "NativeMethodInfoPtr_Initialize_Public_Void_Human_Component_0", c => { human = c.Arg(0); component = c.Arg(1); return IntPtr.Zero; });
         IntPtr refresh = NativeHost.Handle(typeof(CharacterCreation.UI.View.Clothes.OptionEdit), "NativeMethodInfoPtr_Refresh_Public_Virtual_Void_0");
         NativeHost.On(refresh, _ => throw new InvalidOperationException("base slot"));
         NativeHost.Override(Il2CppClassPointerStore<CharacterCreation.UI.View.Clothes.OptionEdit>.NativeClassPtr, refresh, _ => { refreshed++; return IntPtr.Zero; });
+        NativeHost.On(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "CharacterCreation.UI.View", "BaseView"), false, "Refresh", "System.Void"), _ => { baseRefreshed++; return IntPtr.Zero; });
         NativeHost.On(typeof(CharacterCreation.UI.View.Clothes.OptionEdit.OptionToggle), "NativeMethodInfoPtr_get_Toggles_Public_get_Il2CppReferenceArray_1_Toggle_0", _ => toggles);
         NativeHost.On(typeof(CharacterCreation.UI.View.Clothes.OptionEdit.OptionVisible), "NativeMethodInfoPtr_get_Visible_Public_get_Boolean_0", c => NativeHost.Box(c.Self != IntPtr.Zero));
 
@@ -394,11 +413,12 @@ public class NetworkTests
         var panel = new GameObject("Panel").transform;
         edit.Initialize(who, panel);
         ((CharacterCreation.UI.View.BaseView)edit).Refresh();
+        new CharacterCreation.UI.View.BaseView(edit.Pointer).Refresh();
         edit._optionToggle = new CharacterCreation.UI.View.Clothes.OptionEdit.OptionToggle();
         edit._clothesType = 3;
 
         Assert.Equal((who.Pointer, panel.Pointer), (human, component));
-        Assert.Equal(1, refreshed);
+        Assert.Equal((1, 1), (refreshed, baseRefreshed));
         Assert.Equal(toggles, edit._optionToggle.Toggles.Pointer);
         Assert.True(edit._optionToggle.Visible);
         Assert.Equal(3, new CharacterCreation.UI.View.Clothes.OptionEdit(edit.Pointer)._clothesType);
@@ -459,7 +479,7 @@ public class NetworkTests
     {
         IntPtr controller = NewNative(typeof(Character.Controller));
         IntPtr[] got = null;
-        IntPtr get = NativeHost.On(NativeHost.Handle(typeof(ControllerExtensions), "NativeMethodInfoPtr_Get_Public_Static_Controller_IReadOnlyDictionary_2_Int32_Controller_Human_0"), c => { got = new[] { c.Arg(0), c.Arg(1) }; return controller; });
+        IntPtr get = NativeHost.On(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ControllerExtensions"), false, "Get", "Character.Controller", "System.Collections.Generic.IReadOnlyDictionary<System.Int32,Character.Controller>", "Character.Human"), c => { got = new[] { c.Arg(0), c.Arg(1) }; return controller; });
         NativeHost.On(typeof(ADV.SerializableArray<int>), "NativeMethodInfoPtr_get_Array_Public_get_Il2CppArrayBase_1_T_0", c => new ADV.SerializableArray<int>(c.Self)._array.Pointer);
         NativeHost.On(typeof(ADV.SerializableArray<int>), "NativeMethodInfoPtr_get_Length_Public_get_Int32_0", c => NativeHost.Box(new ADV.SerializableArray<int>(c.Self)._array.Length));
         var made = new List<string>();

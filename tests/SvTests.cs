@@ -173,12 +173,23 @@ public class SvTests
         NativeHost.On(typeof(SV.EntryScene.CharaStatusView), "NativeMethodInfoPtr_Initialize_Public_Virtual_Void_CharaEntry_0", c => { received.Add(c.Arg(0)); return IntPtr.Zero; });
         NativeHost.On(typeof(SV.EntryScene.CharaStatusView), "NativeMethodInfoPtr_OnUpdate_Protected_Virtual_Void_Actor_0", c => { received.Add(c.Arg(0)); return IntPtr.Zero; });
         NativeHost.On(typeof(SV.EntryScene.CharaStatusView), "NativeMethodInfoPtr_OnRefreshObservable_Public_IObservable_1_Actor_0", _ => stream);
+        // The generic base card, made for the entry as the runtime makes it, has its own methods.
+        var viaBase = new List<(string, IntPtr)>();
+        Il2CppSystem.Type TypeOf(IntPtr klass) => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(klass));
+        IntPtr baseCard = IL2CPP.il2cpp_class_from_type(TypeOf(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SV.CommonUI.CharaSelect", "CharaStatusViewUI`1"))
+            .MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { TypeOf(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SV.EntryScene", "CharaEntry")) })).TypeHandle.value);
+        NativeHost.On(IL2CPP.GetIl2CppMethod(baseCard, false, "Initialize", "System.Void", "T"), c => { viaBase.Add(("Initialize", c.Arg(0))); return IntPtr.Zero; });
+        NativeHost.On(IL2CPP.GetIl2CppMethod(baseCard, false, "OnUpdate", "System.Void", "SaveData.Actor"), c => { viaBase.Add(("OnUpdate", c.Arg(0))); return IntPtr.Zero; });
 
         card.Initialize(entry);
         card.OnUpdate(actor);
         card.Initialize(null);
+        var asBase = new SV.CommonUI.CharaSelect.CharaStatusViewUI<CharaEntry>(card.Pointer);
+        asBase.Initialize(entry);
+        asBase.OnUpdate(actor);
 
         Assert.Equal(new[] { entry.Pointer, actor.Pointer, IntPtr.Zero }, received);
+        Assert.Equal(new[] { ("Initialize", entry.Pointer), ("OnUpdate", actor.Pointer) }, viaBase);
         Assert.Equal(stream, card.OnRefreshObservable().Pointer);
     }
 
