@@ -22,23 +22,35 @@ public unsafe class Part003Tests
 
     private static string ClassOf(IntPtr obj) => NativeHost.ClassName(NativeHost.ClassOf(obj));
 
+    // The native side as the runtime sees it: classes and members by name and signature (or token),
+    // fields at the offsets the runtime gives, independent of the wrappers' handle fields.
+    private static IntPtr Class(string name, string ns = "ChartAndGraph") => IL2CPP.GetIl2CppClass("GraphAndChart.dll", ns, name);
+
+    private static IntPtr On(IntPtr klass, string name, string returnType, NativeBody body, params string[] args)
+        => NativeHost.On(IL2CPP.GetIl2CppMethod(klass, false, name, returnType, args), body);
+
+    private static IntPtr On(IntPtr klass, long token, NativeBody body) => NativeHost.On(IL2CPP.GetIl2CppMethodByToken(klass, token), body);
+
+    private static T* At<T>(IntPtr obj, IntPtr klass, string field) where T : unmanaged
+        => (T*)(obj + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(klass, field)));
+
     [Fact]
     public void J03a_BarChartGettersAskNativeAndFieldsRoundTrip()
     {
         var chart = New<BarChart>();
-        IntPtr self = IntPtr.Zero;
-        On<BarChart>("NativeMethodInfoPtr_get_HeightRatio_Public_get_Single_0", c => { self = c.Self; return NativeHost.Box(new BarChart(c.Self).heightRatio * 2); });
-        On<BarChart>("NativeMethodInfoPtr_get_TransitionTimeBetaFeature_Public_get_Single_0", c => NativeHost.Box(new BarChart(c.Self).transitionTimeBetaFeature));
-        On<BarChart>("NativeMethodInfoPtr_get_TotalWidthLink_Protected_Virtual_get_Single_0", c => NativeHost.Box(new BarChart(c.Self).totalWidth + 1));
+        IntPtr bar = Class("BarChart"), self = IntPtr.Zero;
+        On(bar, 100664088, c => { self = c.Self; return NativeHost.Box(*At<float>(c.Self, bar, "heightRatio") * 2); });
+        On(bar, 100664086, c => NativeHost.Box(*At<float>(c.Self, bar, "transitionTimeBetaFeature")));
+        On(bar, 100664092, c => NativeHost.Box(*At<float>(c.Self, bar, "totalWidth") + 1));
 
         chart.heightRatio = 0.25f;
         chart.transitionTimeBetaFeature = 1.5f;
         chart.totalWidth = 10;
         chart.totalDepth = 4;
         chart.viewType = BarChart.BarType.Stacked;
-        chart.Orientation = (ChartOrientation)1;
+        *At<ChartOrientation>(chart.Pointer, bar, "Orientation") = (ChartOrientation)1;
         chart.negativeBars = true;
-        chart.mSnapBars = true;
+        chart.stacked = true;
         var data = New<BarData>();
         chart.Data = data;
 
@@ -47,10 +59,10 @@ public unsafe class Part003Tests
         Assert.Equal(1.5f, chart.TransitionTimeBetaFeature);
         Assert.Equal(11f, chart.TotalWidthLink);
         Assert.Equal(4f, chart.totalDepth);
-        Assert.Equal(BarChart.BarType.Stacked, chart.viewType);
-        Assert.Equal((ChartOrientation)1, chart.Orientation);
-        Assert.True(chart.negativeBars && chart.mSnapBars);
-        Assert.False(chart.stacked);
+        Assert.Equal((BarChart.BarType.Stacked, (ChartOrientation)1), (chart.viewType, chart.Orientation));
+        Assert.Equal((true, false, true), (chart.negativeBars, chart.mSnapBars, chart.stacked));
+        bool* Flag(string name) => At<bool>(chart.Pointer, bar, name);
+        Assert.Equal((BarChart.BarType.Stacked, true, false, true), (*At<BarChart.BarType>(chart.Pointer, bar, "viewType"), *Flag("negativeBars"), *Flag("mSnapBars"), *Flag("stacked")));
         Assert.Same(data, chart.Data);
         chart.Data = null;
         Assert.Null(chart.Data);
@@ -68,23 +80,24 @@ public unsafe class Part003Tests
         bar.Category = "Fruit";
         bar.Group = "2024";
         bar.Value = 12.5;
-        On<BarChart>("NativeMethodInfoPtr_BarObjToEventArgs_Private_BarEventArgs_BarObject_0", c =>
+        IntPtr barClass = Class("BarChart"), argsClass = IL2CPP.GetIl2CppNestedType(barClass, "BarEventArgs"), objClass = IL2CPP.GetIl2CppNestedType(barClass, "BarObject");
+        T* Field<T>(IntPtr args, string name) where T : unmanaged => At<T>(args, argsClass, "<" + name + ">k__BackingField");
+        On(barClass, 100664116, c =>
         {
-            var b = c.Object<BarChart.BarObject>(0);
-            var a = new BarChart.BarEventArgs(NativeHost.NewObject(typeof(BarChart.BarEventArgs)));
-            a._Category_k__BackingField = b.Category;
-            a._Group_k__BackingField = b.Group;
-            a._Value_k__BackingField = b.Value;
-            a._TopPosition_k__BackingField = new Vector3(1, 2, 3);
-            return a.Pointer;
+            IntPtr a = IL2CPP.il2cpp_object_new(argsClass);
+            *Field<IntPtr>(a, "Category") = *At<IntPtr>(c.Arg(0), objClass, "Category");
+            *Field<IntPtr>(a, "Group") = *At<IntPtr>(c.Arg(0), objClass, "Group");
+            *Field<double>(a, "Value") = *At<double>(c.Arg(0), objClass, "Value");
+            *Field<Vector3>(a, "TopPosition") = new Vector3(1, 2, 3);
+            return a;
         });
-        On<BarChart.BarEventArgs>("NativeMethodInfoPtr_get_Category_Public_get_String_0", c => NativeHost.String(new BarChart.BarEventArgs(c.Self)._Category_k__BackingField));
-        On<BarChart.BarEventArgs>("NativeMethodInfoPtr_set_Category_Private_set_Void_String_0", c => { new BarChart.BarEventArgs(c.Self)._Category_k__BackingField = c.String(0); return IntPtr.Zero; });
-        On<BarChart.BarEventArgs>("NativeMethodInfoPtr_get_Group_Public_get_String_0", c => NativeHost.String(new BarChart.BarEventArgs(c.Self)._Group_k__BackingField));
-        On<BarChart.BarEventArgs>("NativeMethodInfoPtr_get_Value_Public_get_Double_0", c => NativeHost.Box(new BarChart.BarEventArgs(c.Self)._Value_k__BackingField));
-        On<BarChart.BarEventArgs>("NativeMethodInfoPtr_get_TopPosition_Public_get_Vector3_0", c => NativeHost.Box(new BarChart.BarEventArgs(c.Self)._TopPosition_k__BackingField));
+        On(argsClass, 100664148, c => *Field<IntPtr>(c.Self, "Category"));
+        On(argsClass, 100664149, c => *Field<IntPtr>(c.Self, "Category") = c.Arg(0));
+        On(argsClass, 100664150, c => *Field<IntPtr>(c.Self, "Group"));
+        On(argsClass, 100664146, c => NativeHost.Box(*Field<double>(c.Self, "Value")));
+        On(argsClass, 100664144, c => NativeHost.Box(*Field<Vector3>(c.Self, "TopPosition")));
         IntPtr userData = IntPtr.Zero;
-        On<BarChart>("NativeMethodInfoPtr_UserDataToEventArgs_Private_BarEventArgs_Object_0", c => { userData = c.Arg(0); return IntPtr.Zero; });
+        On(barClass, 100664117, c => { userData = c.Arg(0); return IntPtr.Zero; });
 
         BarChart.BarEventArgs args = chart.BarObjToEventArgs(bar);
         Assert.Equal(("Fruit", "2024", 12.5, new Vector3(1, 2, 3)), (args.Category, args.Group, args.Value, args.TopPosition));
@@ -201,21 +214,22 @@ public unsafe class Part003Tests
     [Fact]
     public void J03f_GraphCategoriesAreKeptByNative()
     {
-        IntPtr made = IntPtr.Zero;
-        On<GraphData>("NativeMethodInfoPtr__ctor_Public_Void_0", c => { made = c.Self; return IntPtr.Zero; });
+        IntPtr graphClass = Class("GraphData"), made = IntPtr.Zero;
+        const string Str = "System.String", V = "System.Void";
+        On(graphClass, ".ctor", V, c => { made = c.Self; return IntPtr.Zero; });
         var graph = new GraphData();
         Assert.Equal(graph.Pointer, made);
         Assert.Equal("ChartAndGraph.GraphData", ClassOf(made));
 
         var stored = new Dictionary<string, IntPtr>();
         var points = new Dictionary<string, int> { ["Line"] = 7 };
-        On<GraphData>("NativeMethodInfoPtr_StoreCategory_Public_Object_String_0", c => stored[c.String(0)] = NativeHost.NewObject(typeof(Il2CppSystem.Object)));
-        On<GraphData>("NativeMethodInfoPtr_RestoreCategory_Public_Void_String_Object_0", c => { points[c.String(0)] = stored[c.String(0)] == c.Arg(1) ? 7 : -1; return IntPtr.Zero; });
-        On<GraphData>("NativeMethodInfoPtr_RemoveCategory_Public_Boolean_String_0", c => NativeHost.Box(points.Remove(c.String(0))));
-        On<GraphData>("NativeMethodInfoPtr_GetPointCount_Public_Int32_String_0", c => NativeHost.Box(points.TryGetValue(c.String(0), out int n) ? n : 0));
-        On<GraphData>("NativeMethodInfoPtr_ChartAndGraph_IInternalGraphData_get_TotalCategories_Private_Virtual_Final_New_get_Int32_0", _ => NativeHost.Box(points.Count));
+        On(graphClass, "StoreCategory", "System.Object", c => stored[c.String(0)] = NativeHost.NewObject(typeof(Il2CppSystem.Object)), Str);
+        On(graphClass, "RestoreCategory", V, c => { points[c.String(0)] = stored[c.String(0)] == c.Arg(1) ? 7 : -1; return IntPtr.Zero; }, Str, "System.Object");
+        On(graphClass, "RemoveCategory", "System.Boolean", c => NativeHost.Box(points.Remove(c.String(0))), Str);
+        On(graphClass, "GetPointCount", "System.Int32", c => NativeHost.Box(points.TryGetValue(c.String(0), out int n) ? n : 0), Str);
+        On(graphClass, "ChartAndGraph.IInternalGraphData.get_TotalCategories", "System.Int32", _ => NativeHost.Box(points.Count));
         IntPtr datum = IntPtr.Zero;
-        On<GraphData>("NativeMethodInfoPtr_AppendDatum_Protected_Virtual_Void_String_MixedSeriesGenericValue_0", c => { datum = c.Arg(1); points[c.String(0)] += (int)*(double*)c.Arg(1); return IntPtr.Zero; });
+        On(graphClass, "AppendDatum", V, c => { datum = c.Arg(1); points[c.String(0)] += (int)*(double*)c.Arg(1); return IntPtr.Zero; }, Str, "ChartAndGraph.MixedSeriesGenericValue");
 
         Il2CppSystem.Object snapshot = graph.StoreCategory("Line");
         Assert.True(graph.RemoveCategory("Line"));
@@ -236,22 +250,23 @@ public unsafe class Part003Tests
     [Fact]
     public void J03g_CanvasLinesPassLinesClipAndMaterialToNative()
     {
-        IntPtr made = IntPtr.Zero;
-        On<CanvasLines>("NativeMethodInfoPtr__ctor_Public_Void_0", c => { made = c.Self; return IntPtr.Zero; });
+        IntPtr linesClass = Class("CanvasLines"), made = IntPtr.Zero;
+        const string V = "System.Void", ClipType = "System.Nullable<UnityEngine.Rect>", Vertices = "System.Collections.Generic.IEnumerable<UnityEngine.UIVertex>";
+        On(linesClass, ".ctor", V, c => { made = c.Self; return IntPtr.Zero; });
         var lines = new CanvasLines();
         Assert.Equal("ChartAndGraph.CanvasLines", ClassOf(made));
 
         var clip = new Rect(1, 2, 30, 40);
         IntPtr clipArg = IntPtr.Zero;
-        On<CanvasLines>("NativeMethodInfoPtr_set_ClipRect_Public_set_Void_Nullable_1_Rect_0", c => { clipArg = c.Arg(0); return IntPtr.Zero; });
-        On<CanvasLines>("NativeMethodInfoPtr_get_ClipRect_Public_get_Nullable_1_Rect_0", _ => new Il2CppSystem.Nullable<Rect>(clip).Pointer);
+        On(linesClass, "set_ClipRect", V, c => { clipArg = c.Arg(0); return IntPtr.Zero; }, ClipType);
+        On(linesClass, "get_ClipRect", ClipType, _ => new Il2CppSystem.Nullable<Rect>(clip).Pointer);
         var given = new Il2CppSystem.Nullable<Rect>(clip);
         lines.ClipRect = given;
         Assert.Equal(IL2CPP.il2cpp_object_unbox(given.Pointer), clipArg);
         Assert.Equal(clip, lines.ClipRect.Value);
 
         int count = -1;
-        On<CanvasLines>("NativeMethodInfoPtr_SetLines_Internal_Void_List_1_LineSegement_0", c => { count = c.Object<Il2CppList>(0).Count; return IntPtr.Zero; });
+        On(linesClass, "SetLines", V, c => { count = c.Object<Il2CppList>(0).Count; return IntPtr.Zero; }, "System.Collections.Generic.List<ChartAndGraph.CanvasLines.LineSegement>");
         var segments = new Il2CppList();
         segments.Add(New<CanvasLines.LineSegement>());
         segments.Add(New<CanvasLines.LineSegement>());
@@ -260,21 +275,23 @@ public unsafe class Part003Tests
 
         var material = New<Material>();
         IntPtr current = IntPtr.Zero;
-        On<CanvasLines>("NativeMethodInfoPtr_set_material_Public_Virtual_set_Void_Material_0", c => current = c.Arg(0));
-        On<CanvasLines>("NativeMethodInfoPtr_get_material_Public_Virtual_get_Material_0", _ => current);
+        On(linesClass, "set_material", V, c => current = c.Arg(0), "UnityEngine.Material");
+        On(linesClass, "get_material", "UnityEngine.Material", _ => current);
         lines.material = material;
         Assert.Same(material, lines.material);
 
-        On<CanvasLines>("NativeMethodInfoPtr_get_Tiling_Public_get_Single_0", _ => NativeHost.Box(2f));
-        On<CanvasLines>("NativeMethodInfoPtr_get_EnableOptimization_Public_get_Boolean_0", _ => NativeHost.Box(true));
-        On<CanvasLines>("NativeMethodInfoPtr_get_Min_Protected_Virtual_get_Vector2_0", _ => NativeHost.Box(new Vector2(-1, -2)));
-        On<CanvasLines>("NativeMethodInfoPtr_get_Max_Protected_Virtual_get_Vector2_0", _ => NativeHost.Box(new Vector2(8, 9)));
-        On<CanvasLines>("NativeMethodInfoPtr_get_MouseInThreshold_Protected_Virtual_get_Single_0", _ => NativeHost.Box(0.1f));
-        IntPtr vertices = NativeHost.NewObject(typeof(Il2CppSystem.Collections.Generic.IEnumerable<UIVertex>));
-        On<CanvasLines>("NativeMethodInfoPtr_getLineVertices_Private_IEnumerable_1_UIVertex_0", _ => vertices);
+        On(linesClass, "get_Tiling", "System.Single", _ => NativeHost.Box(2f));
+        On(linesClass, "get_EnableOptimization", "System.Boolean", _ => NativeHost.Box(true));
+        On(linesClass, "get_Min", "UnityEngine.Vector2", _ => NativeHost.Box(new Vector2(-1, -2)));
+        On(linesClass, "get_Max", "UnityEngine.Vector2", _ => NativeHost.Box(new Vector2(8, 9)));
+        On(linesClass, "get_MouseInThreshold", "System.Single", _ => NativeHost.Box(0.1f));
+        IntPtr vertices = NativeHost.NewObject(typeof(Il2CppSystem.Collections.Generic.IEnumerable<UIVertex>)), dotsOf = IntPtr.Zero;
+        On(linesClass, "getLineVertices", Vertices, _ => vertices);
+        On(linesClass, "getDotVeritces", Vertices, c => { dotsOf = c.Self; return IntPtr.Zero; });
         Assert.Equal((2f, true, new Vector2(-1, -2), new Vector2(8, 9), 0.1f), (lines.Tiling, lines.EnableOptimization, lines.Min, lines.Max, lines.MouseInThreshold));
         Assert.Equal(vertices, lines.getLineVertices().Pointer);
         Assert.Null(lines.getDotVeritces());
+        Assert.Equal(lines.Pointer, dotsOf);
     }
 
     [Fact]
@@ -560,6 +577,11 @@ public unsafe class Part003Tests
         Assert.Null(graph.StoreAllCategoriesinOrder());
         Assert.Null(radar.CreateLinesObject(null));
         Assert.Null(labels.TextFormat);
+        // Fields the native side has set back to zero.
+        labels.textPrefab = New<MonoBehaviour>();
+        chart.mBars = New<Il2CppSystem.Collections.Generic.Dictionary<ChartAndGraph.Common.ChartItemIndex, BarChart.BarObject>>();
+        *At<IntPtr>(labels.Pointer, Class("ItemLabelsBase", ""), "textPrefab") = IntPtr.Zero;
+        *At<IntPtr>(chart.Pointer, Class("BarChart"), "mBars") = IntPtr.Zero;
         Assert.Null(labels.textPrefab);
         Assert.Null(chart.mBars);
     }
