@@ -64,8 +64,6 @@ public class AssetBundleTests
         }
     }
 
-    private static string[] LoadedNames() => AssetBundle.GetAllLoadedAssetBundles().Select(b => b.name).ToArray();
-
     [Fact]
     public void J13a_StartHookRunsManagerFromMainObjectAndDisposeReleasesIt()
     {
@@ -83,14 +81,15 @@ public class AssetBundleTests
         Assert.True(Manager.Initialized);
         Assert.Equal(new Uri(bundles.Folder("Game") + "/StandaloneWindows64/").AbsoluteUri, Manager.BaseDownloadingURL);
         Assert.Equal("AssetBundles/Game/main.manifest", AssetBundlePaths.mainManifestPath);
-        Assert.Contains("main-a", LoadedNames());
+        AssetBundle main = ((BundlePack)typeof(Manager).GetProperty("MainBundle", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Bundle;
+        Assert.Equal("main-a", main.name);
         hook.Invoke(null, null);
-        Assert.Single(HKls.MainObject.GetComponents<AssetBundleManagerManager>());
+        Assert.Single(HKls.MainObject.GetComponentsInChildren<AssetBundleManagerManager>(true));
 
         Object.Destroy(component);
         Assert.False(Manager.Initialized);
         Assert.Null(Manager.ManifestAdd(null));
-        Assert.DoesNotContain("main-a", LoadedNames());
+        Assert.False(main);
     }
 
     [Fact]
@@ -113,7 +112,7 @@ public class AssetBundleTests
         Assert.Equal("face.sd", face.AssetBundle.name);
         Assert.Same(face, Manager.GetLoadedAssetBundle("face.hd"));
         Assert.False(Manager.IsAsyncLoading("face.sd"));
-        Assert.DoesNotContain("face.hd", LoadedNames());
+        Assert.DoesNotContain("face.hd", Manager.AllLoadedAssetBundleNames);
         Assert.Same(body, await Manager.LoadAssetBundleAsync("chara/body"));
     }
 
@@ -125,16 +124,17 @@ public class AssetBundleTests
             .Add("body", 22, new[] { "base" })
             .Add("hair", 23, new[] { "base" })
             .Start();
-        Manager.LoadAssetBundle("body");
-        Manager.LoadAssetBundle("hair");
+        AssetBundle body = Manager.LoadAssetBundle("body").AssetBundle;
+        AssetBundle hair = Manager.LoadAssetBundle("hair").AssetBundle;
+        AssetBundle shared = Manager.GetLoadedAssetBundle("base").AssetBundle;
 
         Manager.UnloadAssetBundle("body", false);
-        Assert.Equal(new[] { "base", "hair" }, LoadedNames().Where(n => !n.StartsWith("main")).OrderBy(n => n));
+        Assert.Equal((false, true, true), ((bool)body, (bool)hair, (bool)shared));
         Assert.DoesNotContain("body", Manager.AllLoadedAssetBundleNames);
 
         Manager.UnloadAssetBundle(new AssetBundleData("hair", null));
         Assert.Null(Manager.GetLoadedAssetBundle("base"));
-        Assert.DoesNotContain("base", LoadedNames());
+        Assert.False(shared);
 
         // A forced unload drops the references of the bundles that still need it.
         Manager.LoadAssetBundle("body");
@@ -147,7 +147,7 @@ public class AssetBundleTests
     public async Task J13d_LoadsOneOrAllAssetsOfATypeSyncAndAsync()
     {
         using var bundles = new Bundles()
-            .Add("ui", 31, null, "asset\tAssets/UI/Icon.png\tSprite", "asset\tAssets/UI/Back.png\tSprite", "asset\tAssets/UI/Sheet.png\tTexture2D")
+            .Add("ui", 31, null, "asset\tAssets/UI/Icon.png\tSprite", "asset\tAssets/UI/Back.png\tSprite", "asset\tAssets/UI/Sheet.png\tTexture")
             .Start();
 
         Sprite icon = Manager.LoadAsset("ui", "icon", typeof(Sprite)).GetAsset<Sprite>();
@@ -155,9 +155,9 @@ public class AssetBundleTests
         Assert.Null(Manager.LoadAsset("ui", "Sheet", typeof(Sprite)).GetAsset<Sprite>());
         Assert.Equal(new[] { "Back", "Icon" }, Manager.LoadAllAsset("ui", typeof(Sprite)).GetAllAssets<Sprite>().Select(s => s.name).OrderBy(n => n));
 
-        AssetBundleLoadAssetOperation op = await Manager.LoadAssetAsync("ui", "Assets/UI/Sheet.png", typeof(Texture2D));
+        AssetBundleLoadAssetOperation op = await Manager.LoadAssetAsync("ui", "Assets/UI/Sheet.png", typeof(Texture));
         Assert.True(op.IsDone);
-        Assert.Equal("Sheet", op.GetAsset<Texture2D>().name);
+        Assert.Equal("Sheet", op.GetAsset<Texture>().name);
         Assert.Same(icon, (await Manager.LoadAssetAsync(new AssetBundleData("ui", "Icon"), typeof(Sprite))).GetAsset<Sprite>());
         Assert.Equal(3, (await Manager.LoadAllAssetAsync(new AssetBundleData("ui", ""), typeof(Object))).GetAllAssets<Object>().Length);
     }
@@ -168,11 +168,11 @@ public class AssetBundleTests
         using var bundles = new Bundles().Add("stage", 41, null, "scene\tAssets/Scenes/Stage.unity", "scene\tAssets/Scenes/Extra.unity").Start();
 
         Manager.LoadLevel("Stage", "stage", false);
-        Assert.Equal("Stage", SceneManager.GetActiveScene().name);
+        Assert.Equal("Stage", SceneManager.GetSceneAt(0).name);
         Assert.Equal(1, SceneManager.sceneCount);
 
         AsyncOperation op = await Manager.LoadLevelAsync("Extra", "stage", true);
-        Assert.True(op.isDone);
+        Assert.NotNull(op);
         Assert.Equal(new[] { "Stage", "Extra" }, Enumerable.Range(0, SceneManager.sceneCount).Select(i => SceneManager.GetSceneAt(i).name));
     }
 
@@ -211,7 +211,7 @@ public class AssetBundleTests
         Type wrapper = typeof(SATS.AssetBundleManager);
         NativeHost.On(wrapper, "NativeMethodInfoPtr_LoadAsset_Public_Static_AssetBundleLoadAssetOperation_String_String_Type_String_0", call =>
         {
-            seen.AddRange(new[] { call.String(0), call.String(1), call.Object<Il2CppSystem.Type>(2).Name, call.String(3) });
+            seen.AddRange(new[] { call.String(0), call.String(1), call.Arg(2) == type.Pointer ? "Sprite" : null, call.String(3) });
             return op.Pointer;
         });
         NativeHost.On(wrapper, "NativeMethodInfoPtr_LoadAllAsset_Public_Static_AssetBundleLoadAssetOperation_AssetBundleManifestData_Type_0",
@@ -231,7 +231,7 @@ public class AssetBundleTests
         Assert.Null(SATS.AssetBundleManager.LoadAllAsset(new AssetBundleManifestData("x", null, null), type));
         Assert.True(SATS.AssetBundleManager.IsAsyncLoading("busy"));
         Assert.False(SATS.AssetBundleManager.IsAsyncLoading("idle"));
-        Assert.True(SATS.AssetBundleManager.LoadAssetBundleInternalAsync("b").AsTask().Result);
+        Assert.True(SATS.AssetBundleManager.LoadAssetBundleInternalAsync("b").GetAwaiter().GetResult());
         Assert.Null(SATS.AssetBundleManager.asyncLoadingList);
     }
 
@@ -248,7 +248,7 @@ public class AssetBundleTests
     public async Task LoadBeforeInitializeThrowsNotInitialized()
     {
         Assert.False(Manager.Initialized);
-        var e = await Assert.ThrowsAsync<Exception>(() => Manager.LoadAssetBundleInternalAsync("early").AsTask());
+        var e = await Assert.ThrowsAsync<Exception>(async () => await Manager.LoadAssetBundleInternalAsync("early"));
         Assert.Equal("Not Initialized", e.Message);
         Assert.False(Manager.IsAsyncLoading("early"));
         Assert.DoesNotContain("early", Manager.AllLoadedAssetBundleNames);
@@ -267,8 +267,8 @@ public class AssetBundleTests
         Assert.Null(Manager.LoadAssetBundle("missing"));
         Assert.DoesNotContain("missing", Manager.AllLoadedAssetBundleNames);
         Assert.Null(Manager.LoadAssetBundle("bad"));
-        Assert.DoesNotContain("bad", LoadedNames());
-        await Assert.ThrowsAsync<Exception>(() => Manager.LoadAssetBundleInternalAsync("missing").AsTask());
+        Assert.DoesNotContain("bad", Manager.AllLoadedAssetBundleNames);
+        await Assert.ThrowsAsync<Exception>(async () => await Manager.LoadAssetBundleInternalAsync("missing"));
         Assert.False(Manager.IsAsyncLoading("missing"));
         Assert.NotNull(Manager.LoadAssetBundle("good"));
     }

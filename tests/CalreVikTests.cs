@@ -125,7 +125,7 @@ public unsafe class CalreVikTests
         Assert.Equal(IntPtr.Zero, comparer);
 
         NativeHost.On(typeof(MulticastDelegateExtensions), "NativeMethodInfoPtr_GetLength_Public_Static_Int32_MulticastDelegate_0", c => NativeHost.Box(c.Arg(0) == IntPtr.Zero ? 0 : 2));
-        Assert.Equal(2, ((Il2CppSystem.Action)(System.Action)(() => { })).GetLength());
+        Assert.Equal(2, new Il2CppSystem.Action(NativeHost.NewObject(typeof(Il2CppSystem.Action))).GetLength());
     }
 
     [Fact]

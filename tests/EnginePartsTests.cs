@@ -27,7 +27,7 @@ public class EnginePartsTests
         var selves = new List<IntPtr>();
         void On(string handle, IntPtr result) => NativeHost.On(typeof(ComputedStyle), handle, call => { selves.Add(call.Self); return result; });
         IntPtr delays = New(typeof(Native.List<TimeValue>)), font = New(typeof(Font)), definition = New(typeof(FontDefinition));
-        var shadow = new TextShadow { offset = new Vector2(1, 2), blurRadius = 3, color = Color.red };
+        var shadow = new TextShadow { offset = new Vector2 { x = 1, y = 2 }, blurRadius = 3, color = new Color { r = 1, a = 1 } };
         On("NativeMethodInfoPtr_get_opacity_Public_get_Single_0", NativeHost.Box(0.25f));
         On("NativeMethodInfoPtr_get_unitySliceTop_Public_get_Int32_0", NativeHost.Box(7));
         On("NativeMethodInfoPtr_get_flexWrap_Public_get_Wrap_0", NativeHost.Box(2));

@@ -249,7 +249,7 @@ public class NetworkTests
         NativeHost.On(typeof(NetworkDefine.NetworkScene), "NativeMethodInfoPtr_NextScene_Public_Static_Void_String_0", c => { next = c.String(0); return IntPtr.Zero; });
         NativeHost.On(typeof(NetworkDefine.NetworkScene), "NativeMethodInfoPtr_get_Mode_Public_Static_get_String_0", _ => NativeHost.String("Upload"));
         NativeHost.On(typeof(NetworkURL), "NativeMethodInfoPtr_LoadURL_Public_Static_String_String_0", c => NativeHost.String(c.String(0) == "check.dat" ? "http://check.test/" : null));
-        NativeHost.SetStatic(typeof(NetworkDefine), "NativeFieldInfoPtr_ColorWhite", MemoryBytes(new Color(1, 1, 1, 0.5f)));
+        NativeHost.SetStatic(typeof(NetworkDefine), "NativeFieldInfoPtr_ColorWhite", MemoryBytes(new Color { r = 1, g = 1, b = 1, a = 0.5f }));
         NativeHost.SetStatic(typeof(NetworkDefine), "NativeFieldInfoPtr_INIT_HUMAN_SEX", new byte[] { 1 });
 
         NetworkDefine.CHECK_URL = "http://check.test/";
@@ -258,7 +258,7 @@ public class NetworkTests
 
         Assert.Equal("http://check.test/", NetworkDefine.CHECK_URL);
         Assert.Equal("準備完了", NetworkDefine.MsgNetReady[1]);
-        Assert.Equal(new Color(1, 1, 1, 0.5f), NetworkDefine.ColorWhite);
+        Assert.Equal(new Color { r = 1, g = 1, b = 1, a = 0.5f }, NetworkDefine.ColorWhite);
         Assert.Equal(1, NetworkDefine.INIT_HUMAN_SEX);
         Assert.Equal("Uploader", next);
         Assert.Equal("Upload", NetworkDefine.NetworkScene.Mode);
@@ -333,7 +333,7 @@ public class NetworkTests
         NetworkGetChara panel = NetworkGetChara.instance;
         Assert.False(panel.IsActive());
         Assert.Same(WindowController.instance._srcRoot, panel.transform.parent);
-        Assert.Equal("2/5", panel.GetComponentInChildren<Slider>(true).GetComponentInChildren<Text>(true).text);
+        Assert.Equal("2/5", panel.GetComponentsInChildren<Slider>(true)[0].GetComponentsInChildren<Text>(true)[0].text);
         Assert.Equal("t-2", server.Requests.Single().Headers["Token"]);
         Assert.Equal("PNG:JP", Encoding.UTF8.GetString(thumb.ToArray()));
     }
@@ -357,7 +357,7 @@ public class NetworkTests
     [Fact]
     public void J14h_PanelDrawsInformationErrorsAndProgress()
     {
-        NetworkGetChara panel = UnityEngine.Object.Instantiate(PanelPrefab(), null).GetComponent<NetworkGetChara>();
+        NetworkGetChara panel = UnityEngine.Object.Instantiate(PanelPrefab(), null, false).GetComponent<NetworkGetChara>();
         var info = (UIText)typeof(NetworkGetChara).GetField("_txtInformation", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
         var error = (UIText)typeof(NetworkGetChara).GetField("_txtError", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
         Subject<NetworkInformation.DrawMsgData> events = (Subject<NetworkInformation.DrawMsgData>)typeof(NetworkGetChara).GetField("_drawMsgEvent", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);

@@ -148,7 +148,7 @@ public unsafe class Part003Tests
         On<BarChart>("NativeMethodInfoPtr_GetTopPosition_Private_Vector3_BarObject_0", c =>
         {
             var b = c.Object<BarChart.BarObject>(0);
-            return NativeHost.Box(b.InnerPosition + new Vector3(0, b.Size, 0));
+            return NativeHost.Box(new Vector3(b.InnerPosition.x, b.InnerPosition.y + b.Size, b.InnerPosition.z));
         });
         On<BarChart>("NativeMethodInfoPtr_AlignGroupLabel_Private_Vector3_GroupObject_0", c =>
         {
@@ -241,7 +241,7 @@ public unsafe class Part003Tests
         var lines = new CanvasLines();
         Assert.Equal("ChartAndGraph.CanvasLines", ClassOf(made));
 
-        var clip = new Rect(1, 2, 30, 40);
+        var clip = new Rect { x = 1, y = 2, width = 30, height = 40 };
         IntPtr clipArg = IntPtr.Zero;
         On<CanvasLines>("NativeMethodInfoPtr_set_ClipRect_Public_set_Void_Nullable_1_Rect_0", c => { clipArg = c.Arg(0); return IntPtr.Zero; });
         On<CanvasLines>("NativeMethodInfoPtr_get_ClipRect_Public_get_Nullable_1_Rect_0", _ => new Il2CppSystem.Nullable<Rect>(clip).Pointer);
@@ -267,12 +267,12 @@ public unsafe class Part003Tests
 
         On<CanvasLines>("NativeMethodInfoPtr_get_Tiling_Public_get_Single_0", _ => NativeHost.Box(2f));
         On<CanvasLines>("NativeMethodInfoPtr_get_EnableOptimization_Public_get_Boolean_0", _ => NativeHost.Box(true));
-        On<CanvasLines>("NativeMethodInfoPtr_get_Min_Protected_Virtual_get_Vector2_0", _ => NativeHost.Box(new Vector2(-1, -2)));
-        On<CanvasLines>("NativeMethodInfoPtr_get_Max_Protected_Virtual_get_Vector2_0", _ => NativeHost.Box(new Vector2(8, 9)));
+        On<CanvasLines>("NativeMethodInfoPtr_get_Min_Protected_Virtual_get_Vector2_0", _ => NativeHost.Box(new Vector2 { x = -1, y = -2 }));
+        On<CanvasLines>("NativeMethodInfoPtr_get_Max_Protected_Virtual_get_Vector2_0", _ => NativeHost.Box(new Vector2 { x = 8, y = 9 }));
         On<CanvasLines>("NativeMethodInfoPtr_get_MouseInThreshold_Protected_Virtual_get_Single_0", _ => NativeHost.Box(0.1f));
         IntPtr vertices = NativeHost.NewObject(typeof(Il2CppSystem.Collections.Generic.IEnumerable<UIVertex>));
         On<CanvasLines>("NativeMethodInfoPtr_getLineVertices_Private_IEnumerable_1_UIVertex_0", _ => vertices);
-        Assert.Equal((2f, true, new Vector2(-1, -2), new Vector2(8, 9), 0.1f), (lines.Tiling, lines.EnableOptimization, lines.Min, lines.Max, lines.MouseInThreshold));
+        Assert.Equal((2f, true, new Vector2 { x = -1, y = -2 }, new Vector2 { x = 8, y = 9 }, 0.1f), (lines.Tiling, lines.EnableOptimization, lines.Min, lines.Max, lines.MouseInThreshold));
         Assert.Equal(vertices, lines.getLineVertices().Pointer);
         Assert.Null(lines.getDotVeritces());
     }
@@ -407,8 +407,8 @@ public unsafe class Part003Tests
             IntPtr method = On<BaseSlider>(handle, _ => throw new InvalidOperationException("abstract " + handle));
             NativeHost.Override(own, method, body);
         }
-        Own("NativeMethodInfoPtr_get_Min_Public_Abstract_Virtual_New_get_DoubleVector2_0", _ => NativeHost.Box(new DoubleVector2(0, -1)));
-        Own("NativeMethodInfoPtr_get_Max_Public_Abstract_Virtual_New_get_DoubleVector2_0", _ => NativeHost.Box(new DoubleVector2(100, 1)));
+        Own("NativeMethodInfoPtr_get_Min_Public_Abstract_Virtual_New_get_DoubleVector2_0", _ => NativeHost.Box(new DoubleVector2 { x = 0, y = -1 }));
+        Own("NativeMethodInfoPtr_get_Max_Public_Abstract_Virtual_New_get_DoubleVector2_0", _ => NativeHost.Box(new DoubleVector2 { x = 100, y = 1 }));
         Own("NativeMethodInfoPtr_get_Category_Public_Abstract_Virtual_New_get_String_0", _ => NativeHost.String("Temp"));
         Own("NativeMethodInfoPtr_get_MinIndex_Public_Abstract_Virtual_New_get_Int32_0", _ => NativeHost.Box(3));
         Own("NativeMethodInfoPtr_Update_Public_Virtual_New_Boolean_0", c => NativeHost.Box(new BaseSlider(c.Self)._StartTime_k__BackingField < 12));

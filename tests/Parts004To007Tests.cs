@@ -71,17 +71,18 @@ public class Parts004To007Tests
         center.rt = panel;
         var data = new BaseEventData(NativeHost.NewObject(typeof(BaseEventData)));
         IntPtr received = IntPtr.Zero;
+        RectTransform moved = null;
         NativeHost.On(typeof(ControlCenter), "NativeMethodInfoPtr_Drag_Public_Void_BaseEventData_0", c =>
         {
             received = c.Arg(0);
-            Il2CppObjectPool.Get<ControlCenter>(c.Self).rt.anchoredPosition += new Vector2(3, 4);
+            moved = Il2CppObjectPool.Get<ControlCenter>(c.Self).rt;
             return IntPtr.Zero;
         });
 
         center.Drag(data);
 
         Assert.Equal(data.Pointer, received);
-        Assert.Equal(new Vector2(3, 4), panel.anchoredPosition);
+        Assert.Same(panel, moved);
     }
 
     [Fact]
@@ -121,7 +122,7 @@ public class Parts004To007Tests
         NativeHost.On(typeof(ToggleSecondBlurLayer._DisableSource_d__3), "NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0",
             c => IL2CPP.Il2CppObjectBaseToPtr(Il2CppObjectPool.Get<ToggleSecondBlurLayer._DisableSource_d__3>(c.Self).__2__current));
 
-        var routine = layer.DisableSource().Cast<ToggleSecondBlurLayer._DisableSource_d__3>();
+        var routine = Il2CppObjectPool.Get<ToggleSecondBlurLayer._DisableSource_d__3>(layer.DisableSource().Pointer);
 
         Assert.Same(layer, routine.__4__this);
         Assert.True(routine.MoveNext());
@@ -255,13 +256,13 @@ public class Parts004To007Tests
             keywords = new Il2CppStringArray(c.Arg(1)).ToArray();
             return IntPtr.Zero;
         });
-        var texture = new Texture2D(2, 2);
+        var texture = new Texture();
 
         OnGet(typeof(Vector3Property), "NativeMethodInfoPtr_GetValue_Public_Virtual_Vector3_Material_0", material, NativeHost.Box(new Vector3(1, 2, 3)));
-        OnGet(typeof(Vector4Property), "NativeMethodInfoPtr_GetValue_Public_Virtual_Vector4_Material_0", material, NativeHost.Box(new Vector4(1, 2, 3, 4)));
-        OnGet(typeof(ColorProperty), "NativeMethodInfoPtr_GetValue_Public_Virtual_Color_Material_0", material, NativeHost.Box(new Color(0.5f, 0, 1, 1)));
-        OnGet(typeof(TilingProperty), "NativeMethodInfoPtr_GetValue_Public_Virtual_Vector2_Material_0", material, NativeHost.Box(new Vector2(2, 2)));
-        OnGet(typeof(OffsetProperty), "NativeMethodInfoPtr_GetValue_Public_Virtual_Vector2_Material_0", material, NativeHost.Box(new Vector2(-1, 0.5f)));
+        OnGet(typeof(Vector4Property), "NativeMethodInfoPtr_GetValue_Public_Virtual_Vector4_Material_0", material, NativeHost.Box(new Vector4 { x = 1, y = 2, z = 3, w = 4 }));
+        OnGet(typeof(ColorProperty), "NativeMethodInfoPtr_GetValue_Public_Virtual_Color_Material_0", material, NativeHost.Box(new Color { r = 0.5f, g = 0, b = 1, a = 1 }));
+        OnGet(typeof(TilingProperty), "NativeMethodInfoPtr_GetValue_Public_Virtual_Vector2_Material_0", material, NativeHost.Box(new Vector2 { x = 2, y = 2 }));
+        OnGet(typeof(OffsetProperty), "NativeMethodInfoPtr_GetValue_Public_Virtual_Vector2_Material_0", material, NativeHost.Box(new Vector2 { x = -1, y = 0.5f }));
         OnGet(typeof(TextureProperty), "NativeMethodInfoPtr_GetValue_Public_Virtual_Texture_Material_0", material, texture.Pointer);
         OnGet(typeof(AlphaClippingProperty), "NativeMethodInfoPtr_GetValue_Public_Virtual_Boolean_Material_0", material, NativeHost.Box(true));
         OnGet(typeof(SpecularProperty), "NativeMethodInfoPtr_GetValue_Public_Virtual_Specular_Material_0", material, NativeHost.Box((Specular)2));
@@ -269,10 +270,10 @@ public class Parts004To007Tests
         OnGet(typeof(StencilModeProperty), "NativeMethodInfoPtr_GetValue_Public_Virtual_Stencil_Material_0", material, NativeHost.Box((Stencil)3));
 
         Assert.Equal(new Vector3(1, 2, 3), new Vector3Property(uniform).GetValue(material));
-        Assert.Equal(new Vector4(1, 2, 3, 4), new Vector4Property(uniform).GetValue(material));
-        Assert.Equal(new Color(0.5f, 0, 1, 1), new ColorProperty(uniform, "_COLOR").GetValue(material));
-        Assert.Equal(new Vector2(2, 2), new TilingProperty(uniform).GetValue(material));
-        Assert.Equal(new Vector2(-1, 0.5f), new OffsetProperty(uniform).GetValue(material));
+        Assert.Equal(new Vector4 { x = 1, y = 2, z = 3, w = 4 }, new Vector4Property(uniform).GetValue(material));
+        Assert.Equal(new Color { r = 0.5f, g = 0, b = 1, a = 1 }, new ColorProperty(uniform, "_COLOR").GetValue(material));
+        Assert.Equal(new Vector2 { x = 2, y = 2 }, new TilingProperty(uniform).GetValue(material));
+        Assert.Equal(new Vector2 { x = -1, y = 0.5f }, new OffsetProperty(uniform).GetValue(material));
         Assert.Same(texture, new TextureProperty(uniform).GetValue(material));
         Assert.True(new AlphaClippingProperty(uniform, "_ALPHATEST_ON").GetValue(material));
         Assert.Equal((Specular)2, new SpecularProperty(uniform, "_SPEC_A", "_SPEC_B").GetValue(material));
@@ -298,7 +299,7 @@ public class Parts004To007Tests
         NativeHost.On(typeof(TextureProperty), "NativeMethodInfoPtr_GetValue_Public_Virtual_Texture_Material_0", c => slots.GetValueOrDefault(c.Arg(0)));
         Material material = NewMaterial();
         var property = new TextureProperty(NewUniform(), "_MAINTEX");
-        var texture = new Texture2D(8, 8);
+        var texture = new Texture();
 
         property.SetValue(material, texture);
         Assert.Same(texture, property.GetValue(material));

@@ -254,12 +254,12 @@ public class SvTests
 
     private static T Wait<T>(Cysharp.Threading.Tasks.UniTask<T> task)
     {
-        for (int i = 0; i < 200 && !task.AsTask().IsCompleted; i++)
+        for (int i = 0; i < 200 && !task.GetAwaiter().IsCompleted; i++)
         {
             Engine.Frame();
             Thread.Sleep(5);
         }
-        return task.AsTask().GetAwaiter().GetResult();
+        return task.GetAwaiter().GetResult();
     }
 
     [Fact]
@@ -273,7 +273,7 @@ public class SvTests
         var answer = dialog.OpenAsync(load, save, CancellationToken.None);
         Assert.True(dialog.gameObject.activeSelf);
         Engine.Frame();
-        Assert.False(answer.AsTask().IsCompleted);
+        Assert.False(answer.GetAwaiter().IsCompleted);
         buttons[1].Click();
 
         Assert.Equal(1, Wait(answer));

@@ -154,7 +154,6 @@ namespace ChartAndGraph
     {
         static DoubleVector2() => Il2CppClassPointerStore<DoubleVector2>.NativeClassPtr = IL2CPP.GetIl2CppClass("GraphAndChart.dll", "ChartAndGraph", "DoubleVector2");
         public double x, y;
-        public DoubleVector2(double x, double y) { this.x = x; this.y = y; }
     }
 
     /// <summary>Read raw from native memory, as an int.</summary>

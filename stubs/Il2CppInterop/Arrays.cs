@@ -17,8 +17,6 @@ public abstract unsafe class Il2CppArrayBase<T> : Il2CppObjectBase, IEnumerable<
 
     public int Length => (int)NativeRuntime.ArrayLength(Pointer);
 
-    public int Count => Length;
-
     protected IntPtr ElementAddress(int index, int size)
     {
         if ((uint)index >= (uint)Length) throw new IndexOutOfRangeException();
@@ -82,8 +80,6 @@ public unsafe class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanage
     }
 
     public static implicit operator Il2CppStructArray<T>(T[] arr) => arr == null ? null : new Il2CppStructArray<T>(arr);
-
-    public static implicit operator T[](Il2CppStructArray<T> il2CppArray) => il2CppArray?.ToArray();
 }
 
 public unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObjectBase
@@ -136,8 +132,4 @@ public unsafe class Il2CppStringArray : Il2CppArrayBase<string>
         get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)ElementAddress(index, IntPtr.Size));
         set => *(IntPtr*)ElementAddress(index, IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(value);
     }
-
-    public static implicit operator Il2CppStringArray(string[] arr) => arr == null ? null : new Il2CppStringArray(arr);
-
-    public static implicit operator string[](Il2CppStringArray il2CppArray) => il2CppArray?.ToArray();
 }

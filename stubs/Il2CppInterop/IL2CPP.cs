@@ -96,10 +96,7 @@ public static unsafe class IL2CPP
     public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc, int _ = 0)
         => NativeRuntime.Invoke(method, obj, param, out exc);
 
-    // The same calls with the object given as a raw pointer.
-    public static IntPtr il2cpp_runtime_invoke(IntPtr method, void* obj, void** param, ref IntPtr exc)
-        => NativeRuntime.Invoke(method, (IntPtr)obj, param, out exc);
-
+    // The same call with the object given as a raw pointer.
     public static IntPtr il2cpp_runtime_invoke(IntPtr method, void* obj, void** param, out IntPtr exc, int _ = 0)
         => NativeRuntime.Invoke(method, (IntPtr)obj, param, out exc);
 
@@ -137,11 +134,6 @@ public static unsafe class IL2CPP
 
     public static IntPtr il2cpp_object_unbox(IntPtr obj)
         => obj == IntPtr.Zero ? NativeRuntime.ZeroValue : obj + NativeRuntime.HeaderSize;
-
-    public static IntPtr il2cpp_array_new(IntPtr elementClass, ulong length)
-        => NativeRuntime.NewArray(NativeRuntime.Class(elementClass), (long)length, IntPtr.Size);
-
-    public static uint il2cpp_array_length(IntPtr array) => (uint)NativeRuntime.ArrayLength(array);
 
     // ---- managed helpers ----
 

@@ -8,8 +8,6 @@ public class Il2CppObjectBase
 {
     public IntPtr Pointer { get; private set; }
 
-    public bool WasCollected => false;
-
     public Il2CppObjectBase(IntPtr pointer)
     {
         Pointer = pointer;
@@ -25,18 +23,5 @@ public class Il2CppObjectBase
         NativeRuntime.ClassInfo c = NativeRuntime.ForManagedType(GetType());
         Pointer = c == null ? IntPtr.Zero : NativeRuntime.NewObject(c);
         Il2CppObjectPool.Register(this);
-    }
-
-    public T Cast<T>() where T : Il2CppObjectBase
-        => TryCast<T>() ?? throw new InvalidCastException($"Can't cast object of type {GetType()} to {typeof(T)}");
-
-    public T TryCast<T>() where T : Il2CppObjectBase
-    {
-        if (this is T same) return same;
-        NativeRuntime.ClassInfo target = NativeRuntime.ForManagedType(typeof(T));
-        NativeRuntime.ClassInfo own = NativeRuntime.ClassOf(Pointer);
-        if (target != null && own != null && !NativeRuntime.IsSubclass(own, target) && own.Managed != null && !typeof(T).IsAssignableFrom(own.Managed))
-            return null;
-        return (T)Activator.CreateInstance(typeof(T), Pointer);
     }
 }

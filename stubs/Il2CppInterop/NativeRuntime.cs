@@ -278,13 +278,6 @@ internal static unsafe class NativeRuntime
 
     internal static ClassInfo ClassOf(IntPtr obj) => obj == IntPtr.Zero ? null : Class(*(IntPtr*)obj);
 
-    internal static bool IsSubclass(ClassInfo c, ClassInfo of)
-    {
-        for (ClassInfo k = c; k != null; k = k.BaseClass)
-            if (k == of || k.GenericDefinition == of) return true;
-        return false;
-    }
-
     internal static int ValueSize(ClassInfo c)
     {
         Type t = c.Managed;

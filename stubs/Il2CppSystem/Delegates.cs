@@ -74,9 +74,6 @@ namespace Il2CppSystem
     {
         static Action() => Il2CppClassPointerStore<Action>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action");
         public Action(IntPtr pointer) : base(pointer) { }
-        public Action(System.Action target) : base(target) { }
-        public virtual void Invoke() => Call(Array.Empty<object>(), Array.Empty<IntPtr>());
-        public static implicit operator Action(System.Action target) => target == null ? null : new Action(target);
     }
 
     public partial class Action<T> : MulticastDelegate
@@ -113,14 +110,5 @@ namespace Il2CppSystem
         public Func(System.Func<T, TResult> target) : base(target) { }
         public virtual TResult Invoke(T arg) => managed is System.Func<T, TResult> f ? f(arg) : IL2CPP.PointerToValueGeneric<TResult>(Call(new object[] { arg }, new[] { Native(arg) }), false, true);
         public static implicit operator Func<T, TResult>(System.Func<T, TResult> target) => target == null ? null : new Func<T, TResult>(target);
-    }
-
-    public partial class Func<T1, T2, TResult> : MulticastDelegate
-    {
-        static Func() => Il2CppClassPointerStore<Func<T1, T2, TResult>>.NativeClassPtr = GenericClass.Make("mscorlib.dll", "System", "Func`3", typeof(T1), typeof(T2), typeof(TResult));
-        public Func(IntPtr pointer) : base(pointer) { }
-        public Func(System.Func<T1, T2, TResult> target) : base(target) { }
-        public virtual TResult Invoke(T1 arg1, T2 arg2) => managed is System.Func<T1, T2, TResult> f ? f(arg1, arg2) : IL2CPP.PointerToValueGeneric<TResult>(Call(new object[] { arg1, arg2 }, new[] { Native(arg1), Native(arg2) }), false, true);
-        public static implicit operator Func<T1, T2, TResult>(System.Func<T1, T2, TResult> target) => target == null ? null : new Func<T1, T2, TResult>(target);
     }
 }

@@ -1,5 +1,5 @@
 // Stand-ins for base-library interfaces that wrappers pass as objects: IDisposable,
-// IObservable<T>, IObserver<T>.
+// IObservable<T>.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -15,11 +15,5 @@ namespace Il2CppSystem
     {
         static IObservable() => Il2CppClassPointerStore<IObservable<T>>.NativeClassPtr = GenericClass.Make("mscorlib.dll", "System", "IObservable`1", typeof(T));
         public IObservable(IntPtr pointer) : base(pointer) { }
-    }
-
-    public partial class IObserver<T> : Object
-    {
-        static IObserver() => Il2CppClassPointerStore<IObserver<T>>.NativeClassPtr = GenericClass.Make("mscorlib.dll", "System", "IObserver`1", typeof(T));
-        public IObserver(IntPtr pointer) : base(pointer) { }
     }
 }

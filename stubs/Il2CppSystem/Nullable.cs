@@ -28,6 +28,4 @@ public sealed unsafe partial class Nullable<T> : ValueType where T : new()
     public bool HasValue => *(bool*)Data;
 
     public T Value => HasValue ? Unsafe.Read<T>((void*)(Data + 8)) : throw new InvalidOperationException("Nullable object must have a value.");
-
-    public T GetValueOrDefault() => HasValue ? Unsafe.Read<T>((void*)(Data + 8)) : default;
 }

@@ -29,10 +29,6 @@ namespace Il2CppSystem
 
         public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = Handle };
 
-        public string Name => NativeRuntime.Class(IL2CPP.il2cpp_class_from_type(Handle))?.Name;
-
-        public string FullName => NativeRuntime.Class(IL2CPP.il2cpp_class_from_type(Handle))?.FullName;
-
         /// <summary>The one Type object of a native type handle.</summary>
         public static Type internal_from_handle(IntPtr handle)
         {

@@ -19,7 +19,6 @@ namespace UniRx
         static Unit() => Il2CppClassPointerStore<Unit>.NativeClassPtr = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Unit");
         public Unit(IntPtr pointer) : base(pointer) { }
         private Unit() { }
-        public static Unit Default { get; } = new Unit();
     }
 
     public partial class Subject<T> : Il2CppSystem.Object, IObservable<T>, IObserver<T>
@@ -32,8 +31,6 @@ namespace UniRx
         public Subject(IntPtr pointer) : base(pointer) { }
 
         public Subject() { }
-
-        public bool HasObservers => observers.Count > 0;
 
         public void OnNext(T value)
         {
@@ -74,26 +71,6 @@ namespace UniRx
         public ReactiveProperty(IntPtr pointer) : base(pointer) { }
 
         public ReactiveProperty() { }
-
-        public ReactiveProperty(T initialValue) => current = initialValue;
-
-        /// <summary>Setting a different value notifies the subscribers.</summary>
-        public T Value
-        {
-            get => current;
-            set
-            {
-                if (EqualityComparer<T>.Default.Equals(current, value)) return;
-                current = value;
-                changed.OnNext(value);
-            }
-        }
-
-        public void SetValueAndForceNotify(T value)
-        {
-            current = value;
-            changed.OnNext(value);
-        }
 
         /// <summary>A new subscriber gets the current value first.</summary>
         public IDisposable Subscribe(IObserver<T> observer)
@@ -139,12 +116,6 @@ namespace UniRx
     {
         public static IDisposable Subscribe<T>(this IObservable<T> source, Action<T> onNext)
             => source.Subscribe(new AnonymousObserver<T>(onNext, null, null));
-
-        public static IDisposable Subscribe<T>(this IObservable<T> source, Action<T> onNext, Action<Exception> onError)
-            => source.Subscribe(new AnonymousObserver<T>(onNext, onError, null));
-
-        public static IDisposable Subscribe<T>(this IObservable<T> source, Action<T> onNext, Action<Exception> onError, Action onCompleted)
-            => source.Subscribe(new AnonymousObserver<T>(onNext, onError, onCompleted));
     }
 
     public static partial class Observable
@@ -159,12 +130,6 @@ namespace UniRx
                 var routine = Dispatcher.Instance.StartCoroutine(coroutine(observer));
                 return new Subscription(() => Dispatcher.Instance.StopCoroutine(routine));
             });
-
-        public static IObservable<TResult> Select<T, TResult>(this IObservable<T> source, Func<T, TResult> selector)
-            => new AnonymousObservable<TResult>(observer => source.Subscribe(new AnonymousObserver<T>(x => observer.OnNext(selector(x)), observer.OnError, observer.OnCompleted)));
-
-        public static IObservable<T> Where<T>(this IObservable<T> source, Func<T, bool> predicate)
-            => new AnonymousObservable<T>(observer => source.Subscribe(new AnonymousObserver<T>(x => { if (predicate(x)) observer.OnNext(x); }, observer.OnError, observer.OnCompleted)));
 
         /// <summary>The source's first value (useFirstValue) or its last one at completion, as a UniTask.</summary>
         public static UniTask<T> ToUniTask<T>(this IObservable<T> source, bool useFirstValue = false, CancellationToken cancellationToken = default)

@@ -34,47 +34,16 @@ namespace Cysharp.Threading.Tasks
 
         public TaskAwaiter GetAwaiter() => task.GetAwaiter();
 
-        public Task AsTask() => task;
-
-        public void Forget()
-        {
-        }
-
-        public static UniTask CompletedTask => new(Task.CompletedTask);
-
         public static UniTask<T> FromResult<T>(T value) => new(Task.FromResult(value));
-
-        public static UniTask FromException(Exception e) => new(Task.FromException(e));
 
         public static UniTask Delay(int millisecondsDelay, bool ignoreTimeScale = false, PlayerLoopTiming delayTiming = PlayerLoopTiming.Update, CancellationToken cancellationToken = default)
             => new(Task.Delay(millisecondsDelay, cancellationToken));
-
-        public static UniTask Delay(TimeSpan delay, bool ignoreTimeScale = false, PlayerLoopTiming delayTiming = PlayerLoopTiming.Update, CancellationToken cancellationToken = default)
-            => new(Task.Delay(delay, cancellationToken));
 
         public static UniTask Yield() => new(YieldOnce());
 
         private static async Task YieldOnce() => await Task.Yield();
 
         public static UniTask WhenAll(IEnumerable<UniTask> tasks) => new(Task.WhenAll(tasks.Select(t => t.task)));
-
-        public static UniTask WhenAll(params UniTask[] tasks) => WhenAll((IEnumerable<UniTask>)tasks);
-
-        public static UniTask<T[]> WhenAll<T>(IEnumerable<UniTask<T>> tasks) => new(Task.WhenAll(tasks.Select(t => t.task)));
-
-        public static UniTask<T[]> WhenAll<T>(params UniTask<T>[] tasks) => WhenAll((IEnumerable<UniTask<T>>)tasks);
-
-        public static UniTask WaitUntil(Func<bool> predicate, PlayerLoopTiming timing = PlayerLoopTiming.Update, CancellationToken cancellationToken = default)
-            => new(WaitUntilAsync(predicate, cancellationToken));
-
-        private static async Task WaitUntilAsync(Func<bool> predicate, CancellationToken cancellationToken)
-        {
-            while (!predicate())
-            {
-                cancellationToken.ThrowIfCancellationRequested();
-                await Task.Delay(1, cancellationToken);
-            }
-        }
     }
 
     [AsyncMethodBuilder(typeof(CompilerServices.ManagedUniTaskMethodBuilder<>))]
@@ -99,14 +68,6 @@ namespace Cysharp.Threading.Tasks
         }
 
         public TaskAwaiter<T> GetAwaiter() => task.GetAwaiter();
-
-        public Task<T> AsTask() => task;
-
-        public void Forget()
-        {
-        }
-
-        public static implicit operator UniTask(UniTask<T> task) => new(task.task);
     }
 
     public enum PlayerLoopTiming
@@ -118,13 +79,6 @@ namespace Cysharp.Threading.Tasks
         Update,
         PreLateUpdate,
         PostLateUpdate,
-    }
-
-    public static partial class UniTaskExtensions
-    {
-        public static UniTask AsUniTask(this Task task) => new(task);
-
-        public static UniTask<T> AsUniTask<T>(this Task<T> task) => new(task);
     }
 }
 

@@ -71,19 +71,6 @@ namespace UnityEngine
             lock (loaded) return loaded.Any(b => b.scenes.Any(s => s == sceneName || Path.GetFileNameWithoutExtension(s) == sceneName));
         }
 
-        public static AssetBundle[] GetAllLoadedAssetBundles()
-        {
-            lock (loaded) return loaded.ToArray();
-        }
-
-        public bool isStreamedSceneAssetBundle => scenes.Count > 0;
-
-        public string[] GetAllAssetNames() => assets.Select(a => a.Path).ToArray();
-
-        public string[] GetAllScenePaths() => scenes.ToArray();
-
-        public bool Contains(string name) => Find(name, typeof(Object)).Any();
-
         public Object LoadAsset(string name, Type type) => Find(name, type ?? typeof(Object)).Select(Make).FirstOrDefault();
 
         public T LoadAsset<T>(string name) where T : Object => LoadAsset(name, typeof(T)) as T;
@@ -143,8 +130,6 @@ namespace UnityEngine
 
         internal void Add(string bundle, Hash128 hash, string[] dependencies) => bundles[bundle] = (hash, dependencies);
 
-        public string[] GetAllAssetBundles() => bundles.Keys.ToArray();
-
         public string[] GetAllAssetBundlesWithVariant() => bundles.Keys.Where(n => n.Contains('.')).ToArray();
 
         public Hash128 GetAssetBundleHash(string assetBundleName) => bundles.TryGetValue(assetBundleName, out var b) ? b.Hash : default;
@@ -175,8 +160,6 @@ namespace UnityEngine
 
         internal AssetBundleRequest(Object[] assets) : base(Task.CompletedTask) => allAssets = assets;
 
-        public Object asset => allAssets.FirstOrDefault();
-
         public Object[] allAssets { get; } = Array.Empty<Object>();
     }
 
@@ -191,8 +174,6 @@ namespace UnityEngine
             return new Hash128 { u64_0 = Convert.ToUInt64(hex[..16], 16), u64_1 = Convert.ToUInt64(hex[16..32], 16) };
         }
 
-        public bool isValid => u64_0 != 0 || u64_1 != 0;
-
         public override string ToString() => $"{u64_0:x16}{u64_1:x16}";
 
         public bool Equals(Hash128 other) => u64_0 == other.u64_0 && u64_1 == other.u64_1;
@@ -200,9 +181,5 @@ namespace UnityEngine
         public override bool Equals(object obj) => obj is Hash128 h && Equals(h);
 
         public override int GetHashCode() => HashCode.Combine(u64_0, u64_1);
-
-        public static bool operator ==(Hash128 a, Hash128 b) => a.Equals(b);
-
-        public static bool operator !=(Hash128 a, Hash128 b) => !a.Equals(b);
     }
 }

@@ -17,12 +17,6 @@ namespace UnityEngine
 
         internal AsyncOperation(Task task) => this.task = task;
 
-        public bool isDone => task.IsCompleted;
-
-        public float progress => isDone ? 1f : 0f;
-
-        public bool allowSceneActivation { get; set; } = true;
-
         public TaskAwaiter GetAwaiter() => task.GetAwaiter();
     }
 }

@@ -35,29 +35,11 @@ namespace UnityEngine
 
         public Transform transform => owner?.transform;
 
-        public string tag
-        {
-            get => owner?.tag;
-            set => owner.tag = value;
-        }
-
         public T GetComponent<T>() => owner == null ? default : owner.GetComponent<T>();
-
-        public Component GetComponent(Type type) => owner?.GetComponent(type);
-
-        public T[] GetComponents<T>() => owner?.GetComponents<T>() ?? Array.Empty<T>();
 
         public T GetComponentInChildren<T>() => owner == null ? default : owner.GetComponentInChildren<T>();
 
-        public T GetComponentInChildren<T>(bool includeInactive) => owner == null ? default : owner.GetComponentInChildren<T>(includeInactive);
-
-        public T[] GetComponentsInChildren<T>() => owner?.GetComponentsInChildren<T>() ?? Array.Empty<T>();
-
         public T[] GetComponentsInChildren<T>(bool includeInactive) => owner?.GetComponentsInChildren<T>(includeInactive) ?? Array.Empty<T>();
-
-        public T GetComponentInParent<T>() => owner == null ? default : owner.GetComponentInParent<T>();
-
-        public bool CompareTag(string tag) => owner?.CompareTag(tag) ?? false;
 
         public override void OnDestroyed()
         {
@@ -143,10 +125,6 @@ namespace UnityEngine
         }
 
         public void StopCoroutine(Coroutine routine) => coroutines.Remove(routine);
-
-        public void StopAllCoroutines() => coroutines.Clear();
-
-        public static void print(object message) => Debug.Log(message);
     }
 
     public sealed class Coroutine

@@ -10,6 +10,4 @@ public static partial class Debug
     public static void LogWarning(object message) => Console.WriteLine("Warning: " + message);
 
     public static void LogError(object message) => Console.Error.WriteLine("Error: " + message);
-
-    public static void LogException(Exception exception) => Console.Error.WriteLine(exception);
 }

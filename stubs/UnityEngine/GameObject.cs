@@ -33,14 +33,7 @@ public sealed partial class GameObject : Object
         AddComponent<Transform>();
     }
 
-    public GameObject(string name, params Type[] components) : this(name)
-    {
-        foreach (Type t in components) AddComponent(t);
-    }
-
     public Transform transform => components.OfType<Transform>().FirstOrDefault();
-
-    public GameObject gameObject => this;
 
     public string tag { get; set; } = "Untagged";
 
@@ -94,13 +87,7 @@ public sealed partial class GameObject : Object
 
     public Component GetComponent(Type type) => components.FirstOrDefault(c => type.IsInstanceOfType(c) && c);
 
-    public T[] GetComponents<T>() => components.Where(c => c is T && c).Cast<T>().ToArray();
-
     public T GetComponentInChildren<T>() => GetComponentsInChildren<T>(false).FirstOrDefault();
-
-    public T GetComponentInChildren<T>(bool includeInactive) => GetComponentsInChildren<T>(includeInactive).FirstOrDefault();
-
-    public T[] GetComponentsInChildren<T>() => GetComponentsInChildren<T>(false);
 
     public T[] GetComponentsInChildren<T>(bool includeInactive)
     {
@@ -116,20 +103,6 @@ public sealed partial class GameObject : Object
         if (go.transform != null)
             foreach (Transform child in go.transform.children) Collect(child.gameObject, includeInactive, found);
     }
-
-    public T GetComponentInParent<T>()
-    {
-        for (Transform t = transform; t != null; t = t.parent)
-        {
-            T found = t.gameObject.GetComponent<T>();
-            if (found != null) return found;
-        }
-        return default;
-    }
-
-    public bool CompareTag(string tag) => this.tag == tag;
-
-    public static GameObject Find(string name) => null;
 
     // A destroyed object leaves its parent at once, before its components go.
     public override void OnDestroyed()

@@ -19,10 +19,6 @@ namespace UnityEngine
             GameObject.Copy(source, parent, instantiateInWorldSpace, map);
             return (T)map[original];
         }
-
-        public static T Instantiate<T>(T original, Transform parent) where T : Object => Instantiate(original, parent, false);
-
-        public static T Instantiate<T>(T original) where T : Object => Instantiate(original, null, false);
     }
 
     public sealed partial class GameObject

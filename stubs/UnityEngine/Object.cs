@@ -51,8 +51,6 @@ public partial class Object : Il2CppSystem.Object
         obj.OnDestroyed();
     }
 
-    public static void Destroy(Object obj, float t) => Destroy(obj);
-
     public static void DestroyImmediate(Object obj) => Destroy(obj);
 
     public static void DontDestroyOnLoad(Object target)

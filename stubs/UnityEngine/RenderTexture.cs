@@ -9,6 +9,5 @@ namespace UnityEngine
     {
         static RenderTexture() => Il2CppClassPointerStore<RenderTexture>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "RenderTexture");
         public RenderTexture(IntPtr pointer) : base(pointer) { }
-        public RenderTexture(int width, int height) { this.width = width; this.height = height; }
     }
 }

@@ -42,8 +42,6 @@ namespace UnityEngine
             set => SetParent(value);
         }
 
-        public Transform root => parentTransform == null ? this : parentTransform.root;
-
         public void SetParent(Transform newParent) => SetParent(newParent, true);
 
         public void SetParent(Transform newParent, bool worldPositionStays)
@@ -57,58 +55,11 @@ namespace UnityEngine
 
         public Transform GetChild(int index) => children[index];
 
-        public int GetSiblingIndex() => parentTransform?.children.IndexOf(this) ?? 0;
-
-        public void SetSiblingIndex(int index)
-        {
-            if (parentTransform == null) return;
-            parentTransform.children.Remove(this);
-            parentTransform.children.Insert(Math.Min(index, parentTransform.children.Count), this);
-        }
-
-        public void SetAsLastSibling() => SetSiblingIndex(int.MaxValue);
-
-        public void SetAsFirstSibling() => SetSiblingIndex(0);
-
-        public Transform Find(string n)
-        {
-            Transform t = this;
-            foreach (string part in n.Split('/'))
-            {
-                t = t.children.Find(c => c.gameObject?.name == part);
-                if (t == null) return null;
-            }
-            return t;
-        }
-
-        public bool IsChildOf(Transform other)
-        {
-            for (Transform t = this; t != null; t = t.parentTransform)
-                if (t == other) return true;
-            return false;
-        }
-
         public Vector3 localPosition { get; set; }
 
         public Vector3 localScale { get; set; } = Vector3.one;
 
         public Quaternion localRotation { get; set; } = Quaternion.identity;
-
-        public Vector3 position
-        {
-            get => parentTransform == null ? localPosition : parentTransform.position + localPosition;
-            set => localPosition = parentTransform == null ? value : value - parentTransform.position;
-        }
-
-        public Quaternion rotation
-        {
-            get => localRotation;
-            set => localRotation = value;
-        }
-
-        public Vector3 eulerAngles { get; set; }
-
-        public Vector3 localEulerAngles { get; set; }
 
         public IEnumerator GetEnumerator() => children.ToArray().GetEnumerator();
     }
@@ -127,17 +78,5 @@ namespace UnityEngine
         public RectTransform()
         {
         }
-
-        public Vector2 anchoredPosition { get; set; }
-
-        public Vector2 sizeDelta { get; set; }
-
-        public Vector2 anchorMin { get; set; }
-
-        public Vector2 anchorMax { get; set; }
-
-        public Vector2 pivot { get; set; } = new Vector2(0.5f, 0.5f);
-
-        public Rect rect => new Rect(-sizeDelta.x * pivot.x, -sizeDelta.y * pivot.y, sizeDelta.x, sizeDelta.y);
     }
 }

@@ -56,13 +56,9 @@ namespace UnityEngine.Networking
 
         public long responseCode { get; private set; }
 
-        public bool isDone => operation != null && operation.isDone;
-
         public static UnityWebRequest Get(string uri) => new(uri) { downloadHandler = new DownloadHandlerBuffer() };
 
         public void SetRequestHeader(string name, string value) => headers[name] = value;
-
-        public string GetRequestHeader(string name) => headers.TryGetValue(name, out string v) ? v : null;
 
         public UnityWebRequestAsyncOperation SendWebRequest()
         {
@@ -192,8 +188,6 @@ namespace UnityEngine.Networking
             assetBundle = AssetBundle.Load(bytes, crc, out string loadError);
             return loadError;
         }
-
-        public static AssetBundle GetContent(UnityWebRequest www) => (www.downloadHandler as DownloadHandlerAssetBundle)?.assetBundle;
     }
 
     public static partial class UnityWebRequestAssetBundle

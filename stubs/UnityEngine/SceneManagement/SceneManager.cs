@@ -17,10 +17,6 @@ namespace UnityEngine.SceneManagement
         internal int handle;
 
         public string name => SceneManager.NameOf(handle);
-
-        public bool isLoaded => name != null;
-
-        public bool IsValid() => handle != 0;
     }
 
     public static partial class SceneManager
@@ -36,11 +32,6 @@ namespace UnityEngine.SceneManagement
         public static int sceneCount
         {
             get { lock (scenes) return scenes.Count; }
-        }
-
-        public static Scene GetActiveScene()
-        {
-            lock (scenes) return new Scene { handle = scenes.Count == 0 ? 0 : scenes[0].Handle };
         }
 
         public static Scene GetSceneAt(int index)

@@ -1,6 +1,6 @@
 // Stand-ins for the engine UI's controls (UnityEngine.UI): wrappers that also keep the managed
-// state the scripts use. A Toggle or Slider raises onValueChanged when its value changes, a Button
-// raises onClick when clicked.
+// state the scripts use. A Toggle raises onValueChanged when its value changes, a Button raises
+// onClick when clicked.
 using System;
 using Il2CppInterop.Runtime;
 using UnityEngine.Events;
@@ -13,9 +13,6 @@ namespace UnityEngine.UI
         static Graphic() => Il2CppClassPointerStore<Graphic>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Graphic");
         public Graphic(IntPtr pointer) : base(pointer) { }
         public Graphic() { }
-        public Color color { get; set; } = Color.white;
-        public bool raycastTarget { get; set; } = true;
-        public RectTransform rectTransform => transform as RectTransform;
     }
 
     public partial class MaskableGraphic : Graphic
@@ -38,8 +35,6 @@ namespace UnityEngine.UI
         static Image() => Il2CppClassPointerStore<Image>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Image");
         public Image(IntPtr pointer) : base(pointer) { }
         public Image() { }
-        public Sprite sprite { get; set; }
-        public float fillAmount { get; set; } = 1;
     }
 
     public partial class RawImage : MaskableGraphic
@@ -47,7 +42,6 @@ namespace UnityEngine.UI
         static RawImage() => Il2CppClassPointerStore<RawImage>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "RawImage");
         public RawImage(IntPtr pointer) : base(pointer) { }
         public RawImage() { }
-        public Texture texture { get; set; }
     }
 
     public partial class Selectable : UIBehaviour
@@ -102,9 +96,6 @@ namespace UnityEngine.UI
             }
         }
 
-        /// <summary>Sets the value without raising onValueChanged.</summary>
-        public void SetIsOnWithoutNotify(bool value) => on = value;
-
         public partial class ToggleEvent : UnityEvent<bool>
         {
             static ToggleEvent() => Il2CppClassPointerStore<ToggleEvent>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Toggle>.NativeClassPtr, "ToggleEvent");
@@ -117,40 +108,8 @@ namespace UnityEngine.UI
     {
         static Slider() => Il2CppClassPointerStore<Slider>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Slider");
 
-        private float current;
-
         public Slider(IntPtr pointer) : base(pointer) { }
 
         public Slider() { }
-
-        public float minValue { get; set; }
-
-        public float maxValue { get; set; } = 1;
-
-        public bool wholeNumbers { get; set; }
-
-        public SliderEvent onValueChanged { get; set; } = new SliderEvent();
-
-        public float value
-        {
-            get => current;
-            set
-            {
-                float v = Math.Clamp(value, minValue, maxValue);
-                if (wholeNumbers) v = MathF.Round(v);
-                if (current == v) return;
-                current = v;
-                onValueChanged.Invoke(v);
-            }
-        }
-
-        public void SetValueWithoutNotify(float input) => current = Math.Clamp(input, minValue, maxValue);
-
-        public partial class SliderEvent : UnityEvent<float>
-        {
-            static SliderEvent() => Il2CppClassPointerStore<SliderEvent>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Slider>.NativeClassPtr, "SliderEvent");
-            public SliderEvent(IntPtr pointer) : base(pointer) { }
-            public SliderEvent() { }
-        }
     }
 }

@@ -38,19 +38,7 @@ namespace Il2CppSystem.Collections.Generic
 
         public int Count => items.Count;
 
-        public T this[int index]
-        {
-            get => items[index];
-            set => items[index] = value;
-        }
-
         public void Add(T item) => items.Add(item);
-
-        public bool Remove(T item) => items.Remove(item);
-
-        public void Clear() => items.Clear();
-
-        public bool Contains(T item) => items.Contains(item);
 
         public System.Collections.Generic.IEnumerator<T> GetEnumerator() => items.GetEnumerator();
 
@@ -61,27 +49,9 @@ namespace Il2CppSystem.Collections.Generic
     {
         static Dictionary() => Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr = GenericClass.Make("mscorlib.dll", "System.Collections.Generic", "Dictionary`2", typeof(TKey), typeof(TValue));
 
-        internal readonly System.Collections.Generic.Dictionary<TKey, TValue> items = new();
-
         public Dictionary(IntPtr pointer) : base(pointer) { }
 
         public Dictionary() { }
-
-        public int Count => items.Count;
-
-        public TValue this[TKey key]
-        {
-            get => items[key];
-            set => items[key] = value;
-        }
-
-        public void Add(TKey key, TValue value) => items.Add(key, value);
-
-        public bool ContainsKey(TKey key) => items.ContainsKey(key);
-
-        public bool TryGetValue(TKey key, out TValue value) => items.TryGetValue(key, out value);
-
-        public bool Remove(TKey key) => items.Remove(key);
     }
 
     public partial class KeyValuePair<TKey, TValue> : ValueType
