@@ -86,10 +86,6 @@ namespace Fenvevex.YukkuRICO
 
             public LoadedAssetBundle AssetBundle { get; internal set; }
 
-            public Hash128 Hash { get; internal set; }
-
-            public uint Crc { get; internal set; }
-
             internal BundlePack Pack;
             internal bool Forced;
         }
@@ -102,7 +98,7 @@ namespace Fenvevex.YukkuRICO
         /// <summary>Stores a loaded bundle, appended and complete.</summary>
         public void Set( string assetBundleName, Hash128 hash, uint crc, BundlePack pack )
         {
-            var entry = new Entry { IsAppend = true, Progress = 1, AssetBundle = new LoadedAssetBundle( pack.Bundle ), Hash = hash, Crc = crc, Pack = pack };
+            var entry = new Entry { IsAppend = true, Progress = 1, AssetBundle = new LoadedAssetBundle( pack.Bundle ), Pack = pack };
             lock ( entries ) entries[ assetBundleName ] = entry;
         }
 
