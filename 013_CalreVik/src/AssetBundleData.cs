@@ -28,43 +28,100 @@ public partial class AssetBundleData : Il2CppSystem.Object
 
 	public string AssetBundleName
 	{
-		get => this._bundle;
-		set => this._bundle = value;
+		get
+		{
+			return this._bundle;
+		}
+		set
+		{
+			this._bundle = value;
+		}
 	}
 
 	public string AssetName
 	{
-		get => this._asset;
-		set => this._asset = value;
+		get
+		{
+			return this._asset;
+		}
+		set
+		{
+			this._asset = value;
+		}
 	}
 
 	/// <summary>A bundle shipped with the game; the manager never unloads it.</summary>
 	public bool IsBuildin
 	{
-		get => this._isBuildin;
-		set => this._isBuildin = value;
+		get
+		{
+			return this._isBuildin;
+		}
+		set
+		{
+			this._isBuildin = value;
+		}
 	}
 
 	/// <summary>The manifest the bundle is listed in: null for the main one.</summary>
-	public virtual string AssetBundleManifestName => null;
+	public virtual string AssetBundleManifestName
+	{
+		get
+		{
+			return null;
+		}
+	}
 
-	public bool IsAllLoad => string.IsNullOrEmpty(this.AssetName);
+	public bool IsAllLoad
+	{
+		get
+		{
+			return string.IsNullOrEmpty(this.AssetName);
+		}
+	}
 
-	public bool Check(string bundle, string asset) => this.AssetBundleName == bundle && this.AssetName == asset;
+	public bool Check(string bundle, string asset)
+	{
+		return this.AssetBundleName == bundle && this.AssetName == asset;
+	}
 
-	public virtual LoadedAssetBundle LoadedBundle => AssetBundleManager.GetLoadedAssetBundle(this.AssetBundleName, this.AssetBundleManifestName);
+	public virtual LoadedAssetBundle LoadedBundle
+	{
+		get
+		{
+			return AssetBundleManager.GetLoadedAssetBundle(this.AssetBundleName, this.AssetBundleManifestName);
+		}
+	}
 
-	public virtual AssetBundleLoadAssetOperation LoadBundle<T>() => AssetBundleManager.LoadAsset(this, typeof(T));
+	public virtual AssetBundleLoadAssetOperation LoadBundle<T>()
+	{
+		return AssetBundleManager.LoadAsset(this, typeof(T));
+	}
 
-	public virtual UniTask<AssetBundleLoadAssetOperation> LoadBundleAsync<T>() => AssetBundleManager.LoadAssetAsync(this, typeof(T));
+	public virtual UniTask<AssetBundleLoadAssetOperation> LoadBundleAsync<T>()
+	{
+		return AssetBundleManager.LoadAssetAsync(this, typeof(T));
+	}
 
-	public virtual AssetBundleLoadAssetOperation LoadAllBundle<T>() => AssetBundleManager.LoadAllAsset(this, typeof(T));
+	public virtual AssetBundleLoadAssetOperation LoadAllBundle<T>()
+	{
+		return AssetBundleManager.LoadAllAsset(this, typeof(T));
+	}
 
-	public virtual UniTask<AssetBundleLoadAssetOperation> LoadAllBundleAsync<T>() => AssetBundleManager.LoadAllAssetAsync(this, typeof(T));
+	public virtual UniTask<AssetBundleLoadAssetOperation> LoadAllBundleAsync<T>()
+	{
+		return AssetBundleManager.LoadAllAssetAsync(this, typeof(T));
+	}
 
-	public UniTask<AssetBundleLoadAssetOperation> LoadManifestBundleAsync<T>(AssetBundleManifestData data) => AssetBundleManager.LoadAssetAsync(data, typeof(T));
+	public UniTask<AssetBundleLoadAssetOperation> LoadManifestBundleAsync<T>(AssetBundleManifestData data)
+	{
+		return AssetBundleManager.LoadAssetAsync(data, typeof(T));
+	}
 
-	public UniTask<AssetBundleLoadAssetOperation> LoadAllManifestBundleAsync<T>(AssetBundleManifestData data) => AssetBundleManager.LoadAllAssetAsync(data, typeof(T));
+	public UniTask<AssetBundleLoadAssetOperation> LoadAllManifestBundleAsync<T>(AssetBundleManifestData data)
+	{
+		return AssetBundleManager.LoadAllAssetAsync(data, typeof(T));
+	}
 
 	[SerializeField]
 	private string _bundle;

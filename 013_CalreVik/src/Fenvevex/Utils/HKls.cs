@@ -22,18 +22,27 @@ namespace Fenvevex.Utils
 
         public static void AddManager<T>()
         {
-            lock ( managers ) managers.Add( typeof( T ) );
+            lock ( managers )
+            {
+                managers.Add( typeof( T ) );
+            }
         }
 
         public static bool HasManager<T>()
         {
-            lock ( managers ) return managers.Contains( typeof( T ) );
+            lock ( managers )
+            {
+                return managers.Contains( typeof( T ) );
+            }
         }
 
         /// <summary>Registers a formatter type under a name; a later one of the same name replaces it.</summary>
         public static void Serialize( Type formatter, string name )
         {
-            lock ( serializers ) serializers[ name ] = formatter;
+            lock ( serializers )
+            {
+                serializers[ name ] = formatter;
+            }
         }
 
         /// <summary>Made on first use and kept across scene loads.</summary>
@@ -73,7 +82,11 @@ namespace Fenvevex.Utils
                         if ( next is not double n )
                         {
                             Msg( $"{key}：{e.Message}" );
-                            if ( rethrow ) throw;
+                            if ( rethrow )
+                            {
+                                throw;
+                            }
+
                             return default;
                         }
                         step = n;

@@ -16,26 +16,26 @@ namespace Fenvevex.YukkuRICO
         /// </summary>
         public static void LoadManifests( params string[] manifestAssetBundleNames )
         {
-            disposable?.Dispose();
+            AssetBundleManager.disposable?.Dispose();
 
             var packs = new List<BundlePack>();
             var basePath = AssetBundlePaths.uri.basePath;
-            MainBundle = LoadManifest( basePath + '/' + AssetBundlePaths.mainBundlePath, basePath + '/' + AssetBundlePaths.mainManifestPath, AssetBundlePaths.uri.rootAssetPath );
-            baseDownloadingURL = MainBundle?.AssetBundle.baseUri;
-            packs.Add( MainBundle );
+            AssetBundleManager.MainBundle = AssetBundleManager.LoadManifest( basePath + '/' + AssetBundlePaths.mainBundlePath, basePath + '/' + AssetBundlePaths.mainManifestPath, AssetBundlePaths.uri.rootAssetPath );
+            AssetBundleManager.baseDownloadingURL = AssetBundleManager.MainBundle?.AssetBundle.baseUri;
+            packs.Add( AssetBundleManager.MainBundle );
 
             foreach ( var name in manifestAssetBundleNames ?? Array.Empty<string>() )
             {
                 var tag = basePath + '/' + AssetBundlePaths.directory + '/' + name + '/';
-                var pack = LoadManifest( tag + AssetBundlePaths.mainBundleName, tag + AssetBundlePaths.mainBundleName + '.' + AssetBundlePaths.manifestExtension, tag + AssetBundlePaths.platformName + '/' );
+                var pack = AssetBundleManager.LoadManifest( tag + AssetBundlePaths.mainBundleName, tag + AssetBundlePaths.mainBundleName + '.' + AssetBundlePaths.manifestExtension, tag + AssetBundlePaths.platformName + '/' );
                 if ( pack != null )
                 {
-                    manifestBundlePack[ name ] = pack;
+                    AssetBundleManager.manifestBundlePack[ name ] = pack;
                     packs.Add( pack );
                 }
             }
 
-            disposable = new Manifests( packs );
+            AssetBundleManager.disposable = new Manifests( packs );
         }
 
         /// <summary>
@@ -44,7 +44,7 @@ namespace Fenvevex.YukkuRICO
         /// </summary>
         private static BundlePack LoadManifest( string bundlePath, string manifestPath, string rootPath )
         {
-            using var info = UnityWebRequest.Get( ToUri( manifestPath ) );
+            using var info = UnityWebRequest.Get( AssetBundleManager.ToUri( manifestPath ) );
             info.SendWebRequest().GetAwaiter().GetResult();
             if ( info.result != UnityWebRequest.Result.Success )
             {
@@ -58,17 +58,31 @@ namespace Fenvevex.YukkuRICO
             foreach ( var line in info.downloadHandler.text.Split( '\n' ) )
             {
                 int colon = line.LastIndexOf( ':' );
-                if ( colon < 0 ) continue;
-                string key = line.Substring( 0, colon ).Trim(), value = line.Substring( colon + 1 ).Trim();
-                if ( key == "Hash" ) hash = Hash128.Parse( value );
+                if ( colon < 0 )
+                {
+                    continue;
+                }
+
+                string key = line.Substring( 0, colon ).Trim();
+                string value = line.Substring( colon + 1 ).Trim();
+                if ( key == "Hash" )
+                {
+                    hash = Hash128.Parse( value );
+                }
                 else if ( uint.TryParse( value, out uint n ) )
                 {
-                    if ( key == "CRC" ) crc = n;
-                    else crcs[ key ] = n;
+                    if ( key == "CRC" )
+                    {
+                        crc = n;
+                    }
+                    else
+                    {
+                        crcs[ key ] = n;
+                    }
                 }
             }
 
-            using var www = UnityWebRequestAssetBundle.GetAssetBundle( ToUri( bundlePath ), hash, crc );
+            using var www = UnityWebRequestAssetBundle.GetAssetBundle( AssetBundleManager.ToUri( bundlePath ), hash, crc );
             www.DownloadHandlerCache( out var pack );
             var manifest = pack?.Bundle.LoadAsset<AssetBundleManifest>( nameof( AssetBundleManifest ) );
             if ( manifest == null )
@@ -78,7 +92,7 @@ namespace Fenvevex.YukkuRICO
                 return null;
             }
 
-            pack.AssetBundle = new BundlePackContainer( pack, manifest, crcs, ToUri( rootPath ) );
+            pack.AssetBundle = new BundlePackContainer( pack, manifest, crcs, AssetBundleManager.ToUri( rootPath ) );
             return pack;
         }
 
@@ -99,10 +113,10 @@ namespace Fenvevex.YukkuRICO
                     pack?.Dispose();
                 }
 
-                MainBundle = null;
-                baseDownloadingURL = null;
-                manifestBundlePack.Clear();
-                manifestBundlePack.Add( "", null );
+                AssetBundleManager.MainBundle = null;
+                AssetBundleManager.baseDownloadingURL = null;
+                AssetBundleManager.manifestBundlePack.Clear();
+                AssetBundleManager.manifestBundlePack.Add( "", null );
             }
         }
     }

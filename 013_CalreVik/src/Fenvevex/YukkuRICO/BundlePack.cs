@@ -42,8 +42,15 @@ namespace Fenvevex.YukkuRICO
         public void Dispose()
         {
             Disposable.Dispose();
-            if ( AssetBundle?.Owner == this ) AssetBundle.UnloadAll();
-            if ( Bundle ) Bundle.Unload( false );
+            if ( AssetBundle?.Owner == this )
+            {
+                AssetBundle.UnloadAll();
+            }
+
+            if ( Bundle )
+            {
+                Bundle.Unload( false );
+            }
         }
 
         public sealed class Canceller : IDisposable
@@ -92,14 +99,20 @@ namespace Fenvevex.YukkuRICO
 
         public bool TryGet( string assetBundleName, out Entry entry )
         {
-            lock ( entries ) return entries.TryGetValue( assetBundleName, out entry );
+            lock ( entries )
+            {
+                return entries.TryGetValue( assetBundleName, out entry );
+            }
         }
 
         /// <summary>Stores a loaded bundle, appended and complete.</summary>
         public void Set( string assetBundleName, Hash128 hash, uint crc, BundlePack pack )
         {
             var entry = new Entry { IsAppend = true, Progress = 1, AssetBundle = new LoadedAssetBundle( pack.Bundle ), Pack = pack };
-            lock ( entries ) entries[ assetBundleName ] = entry;
+            lock ( entries )
+            {
+                entries[ assetBundleName ] = entry;
+            }
         }
 
         public (Hash128 Hash, uint Crc) Version( string assetBundleName )
@@ -120,12 +133,25 @@ namespace Fenvevex.YukkuRICO
             Entry entry;
             lock ( entries )
             {
-                if ( !entries.TryGetValue( assetBundleName, out entry ) ) return false;
-                if ( !entry.Forced && entries.Keys.Any( e => e != assetBundleName && manifest.GetDirectDependencies( e ).Contains( assetBundleName ) ) ) return false;
+                if ( !entries.TryGetValue( assetBundleName, out entry ) )
+                {
+                    return false;
+                }
+
+                if ( !entry.Forced && entries.Keys.Any( e => e != assetBundleName && manifest.GetDirectDependencies( e ).Contains( assetBundleName ) ) )
+                {
+                    return false;
+                }
+
                 entries.Remove( assetBundleName );
             }
+
             entry.Pack.Disposable.Dispose();
-            if ( entry.Pack.Bundle ) entry.Pack.Bundle.Unload( unloadAllLoadedObjects );
+            if ( entry.Pack.Bundle )
+            {
+                entry.Pack.Bundle.Unload( unloadAllLoadedObjects );
+            }
+
             return true;
         }
 
@@ -133,7 +159,12 @@ namespace Fenvevex.YukkuRICO
         public void UnloadForceRefCount( string assetBundleName )
         {
             lock ( entries )
-                if ( entries.TryGetValue( assetBundleName, out var entry ) ) entry.Forced = true;
+            {
+                if ( entries.TryGetValue( assetBundleName, out var entry ) )
+                {
+                    entry.Forced = true;
+                }
+            }
         }
 
         internal void UnloadAll()
@@ -144,7 +175,11 @@ namespace Fenvevex.YukkuRICO
                 all = entries.Values.ToArray();
                 entries.Clear();
             }
-            foreach ( var entry in all ) entry.Pack.Dispose();
+
+            foreach ( var entry in all )
+            {
+                entry.Pack.Dispose();
+            }
         }
     }
 }

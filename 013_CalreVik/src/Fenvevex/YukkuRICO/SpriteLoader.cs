@@ -45,7 +45,10 @@ namespace Fenvevex.YukkuRICO
         {
             foreach ( var meta in bundles )
             {
-                if ( meta.Bundle == null ) DebugLogger.LogError( $"LoadSceneAsync：{sceneName}：{meta.AssetBundleName}" );
+                if ( meta.Bundle == null )
+                {
+                    DebugLogger.LogError( $"LoadSceneAsync：{sceneName}：{meta.AssetBundleName}" );
+                }
             }
 
             return SceneManager.LoadSceneAsync( sceneName, mode );

@@ -17,7 +17,11 @@ namespace Fenvevex.YukkuRICO
         {
             www.SendWebRequest().GetAwaiter().GetResult();
             pack = Pack( www );
-            if ( pack == null ) DebugLogger.LogError( $"DownloadHandlerCache：{www.url}：{www.error}" );
+            if ( pack == null )
+            {
+                DebugLogger.LogError( $"DownloadHandlerCache：{www.url}：{www.error}" );
+            }
+
             return pack != null;
         }
 
@@ -35,7 +39,11 @@ namespace Fenvevex.YukkuRICO
         {
             await www.SendWebRequest();
             var pack = Pack( www ) ?? throw new Exception( $"AwaitUntil：{www.url}：{www.error}" );
-            if ( !handlers.TryGetValue( www, out var handler ) ) return;
+            if ( !handlers.TryGetValue( www, out var handler ) )
+            {
+                return;
+            }
+
             try
             {
                 await handler( pack );
