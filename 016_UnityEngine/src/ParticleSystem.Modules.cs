@@ -1,3 +1,5 @@
+// Stand-in for the engine's particle system modules. They are nested in ParticleSystem, which is
+// built here in Game, so they lie beside it rather than in stubs/.
 using System;
 using Il2CppInterop.Runtime;
 

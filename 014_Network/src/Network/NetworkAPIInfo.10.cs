@@ -90,7 +90,8 @@ namespace Network
 					// Allocating the object does not run its constructor, so the native
 					// constructor is invoked on the new object here. A native exception from it is
 					// raised again as a managed one.
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out var exc); Il2CppException.RaiseExceptionIfNecessary(exc);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out var exc);
+					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
 				static UserDataName()
@@ -172,7 +173,8 @@ namespace Network
 				{
 					// The object is allocated first, and then its parameterless native constructor
 					// is run on it.
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out var exc); Il2CppException.RaiseExceptionIfNecessary(exc);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out var exc);
+					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
 				static DLCountData()

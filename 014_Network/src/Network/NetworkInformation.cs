@@ -22,6 +22,7 @@ public partial class NetworkInformation : MonoBehaviour
 	static NetworkInformation()
 	{
 		Il2CppClassPointerStore<NetworkInformation>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NetworkInformation");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NetworkInformation>.NativeClassPtr);
 	}
 
 	public NetworkInformation(IntPtr pointer) : base(pointer)
