@@ -140,7 +140,7 @@ public unsafe class CalreVikTests
         Assert.Equal(IntPtr.Zero, comparer);
 
         NativeHost.On(Method(Class("CalreVik.Extensions", "MulticastDelegateExtensions"), false, "GetLength", "System.Int32", "System.MulticastDelegate"), c => NativeHost.Box(c.Arg(0) == IntPtr.Zero ? 0 : 2));
-        Assert.Equal(2, ((Il2CppSystem.Action)(System.Action)(() => { })).GetLength());
+        Assert.Equal(2, new Il2CppSystem.Action(NativeHost.NewObject(typeof(Il2CppSystem.Action))).GetLength());
     }
 
     [Fact]

@@ -29,7 +29,7 @@ public class EnginePartsTests
         void On(string name, string type, IntPtr result)
             => NativeHost.On(IL2CPP.GetIl2CppMethod(klass, false, "get_" + name, type), call => { selves.Add(call.Self); return result; });
         IntPtr delays = New(typeof(Native.List<TimeValue>)), font = New(typeof(Font)), definition = New(typeof(FontDefinition));
-        var shadow = new TextShadow { offset = new Vector2(1, 2), blurRadius = 3, color = Color.red };
+        var shadow = new TextShadow { offset = new Vector2 { x = 1, y = 2 }, blurRadius = 3, color = new Color { r = 1, a = 1 } };
         const string UIE = "UnityEngine.UIElements.", TimeValues = "System.Collections.Generic.List<UnityEngine.UIElements.TimeValue>";
         On("opacity", "System.Single", NativeHost.Box(0.25f));
         On("unitySliceTop", "System.Int32", NativeHost.Box(7));

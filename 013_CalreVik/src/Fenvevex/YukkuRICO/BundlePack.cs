@@ -42,8 +42,15 @@ namespace Fenvevex.YukkuRICO
         public void Dispose()
         {
             Disposable.Dispose();
-            if ( AssetBundle?.Owner == this ) AssetBundle.UnloadAll();
-            if ( Bundle ) Bundle.Unload( false );
+            if ( AssetBundle?.Owner == this )
+            {
+                AssetBundle.UnloadAll();
+            }
+
+            if ( Bundle )
+            {
+                Bundle.Unload( false );
+            }
         }
 
         public sealed class Canceller : IDisposable
@@ -86,24 +93,26 @@ namespace Fenvevex.YukkuRICO
 
             public LoadedAssetBundle AssetBundle { get; internal set; }
 
-            public Hash128 Hash { get; internal set; }
-
-            public uint Crc { get; internal set; }
-
             internal BundlePack Pack;
             internal bool Forced;
         }
 
         public bool TryGet( string assetBundleName, out Entry entry )
         {
-            lock ( entries ) return entries.TryGetValue( assetBundleName, out entry );
+            lock ( entries )
+            {
+                return entries.TryGetValue( assetBundleName, out entry );
+            }
         }
 
         /// <summary>Stores a loaded bundle, appended and complete.</summary>
         public void Set( string assetBundleName, Hash128 hash, uint crc, BundlePack pack )
         {
-            var entry = new Entry { IsAppend = true, Progress = 1, AssetBundle = new LoadedAssetBundle( pack.Bundle ), Hash = hash, Crc = crc, Pack = pack };
-            lock ( entries ) entries[ assetBundleName ] = entry;
+            var entry = new Entry { IsAppend = true, Progress = 1, AssetBundle = new LoadedAssetBundle( pack.Bundle ), Pack = pack };
+            lock ( entries )
+            {
+                entries[ assetBundleName ] = entry;
+            }
         }
 
         public (Hash128 Hash, uint Crc) Version( string assetBundleName )
@@ -124,12 +133,25 @@ namespace Fenvevex.YukkuRICO
             Entry entry;
             lock ( entries )
             {
-                if ( !entries.TryGetValue( assetBundleName, out entry ) ) return false;
-                if ( !entry.Forced && entries.Keys.Any( e => e != assetBundleName && manifest.GetDirectDependencies( e ).Contains( assetBundleName ) ) ) return false;
+                if ( !entries.TryGetValue( assetBundleName, out entry ) )
+                {
+                    return false;
+                }
+
+                if ( !entry.Forced && entries.Keys.Any( e => e != assetBundleName && manifest.GetDirectDependencies( e ).Contains( assetBundleName ) ) )
+                {
+                    return false;
+                }
+
                 entries.Remove( assetBundleName );
             }
+
             entry.Pack.Disposable.Dispose();
-            if ( entry.Pack.Bundle ) entry.Pack.Bundle.Unload( unloadAllLoadedObjects );
+            if ( entry.Pack.Bundle )
+            {
+                entry.Pack.Bundle.Unload( unloadAllLoadedObjects );
+            }
+
             return true;
         }
 
@@ -137,7 +159,12 @@ namespace Fenvevex.YukkuRICO
         public void UnloadForceRefCount( string assetBundleName )
         {
             lock ( entries )
-                if ( entries.TryGetValue( assetBundleName, out var entry ) ) entry.Forced = true;
+            {
+                if ( entries.TryGetValue( assetBundleName, out var entry ) )
+                {
+                    entry.Forced = true;
+                }
+            }
         }
 
         internal void UnloadAll()
@@ -148,7 +175,11 @@ namespace Fenvevex.YukkuRICO
                 all = entries.Values.ToArray();
                 entries.Clear();
             }
-            foreach ( var entry in all ) entry.Pack.Dispose();
+
+            foreach ( var entry in all )
+            {
+                entry.Pack.Dispose();
+            }
         }
     }
 }
