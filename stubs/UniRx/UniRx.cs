@@ -1,5 +1,5 @@
-// Stand-in for the UniRx library: Unit, Subject<T> and ReactiveProperty<T> as wrappers that also
-// work in managed code (observers are called on OnNext), Subscribe with a delegate,
+// Stand-in for the UniRx library: Unit and ReactiveProperty<T> as wrappers, Subject<T> as a wrapper
+// that also works in managed code (observers are called on OnNext), Subscribe with a delegate,
 // Observable.FromMicroCoroutine run by the stand-in engine's frame loop, ToUniTask, and
 // OnValueChangedAsObservable for a Toggle.
 using System;
@@ -18,7 +18,6 @@ namespace UniRx
     {
         static Unit() => Il2CppClassPointerStore<Unit>.NativeClassPtr = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Unit");
         public Unit(IntPtr pointer) : base(pointer) { }
-        private Unit() { }
     }
 
     public partial class Subject<T> : Il2CppSystem.Object, IObservable<T>, IObserver<T>
@@ -61,23 +60,11 @@ namespace UniRx
         }
     }
 
-    public partial class ReactiveProperty<T> : Il2CppSystem.Object, IObservable<T>
+    public partial class ReactiveProperty<T> : Il2CppSystem.Object
     {
         static ReactiveProperty() => Il2CppClassPointerStore<ReactiveProperty<T>>.NativeClassPtr = Il2CppSystem.GenericClass.Make("UniRx.dll", "UniRx", "ReactiveProperty`1", typeof(T));
 
-        private readonly Subject<T> changed = new();
-        private T current;
-
         public ReactiveProperty(IntPtr pointer) : base(pointer) { }
-
-        public ReactiveProperty() { }
-
-        /// <summary>A new subscriber gets the current value first.</summary>
-        public IDisposable Subscribe(IObserver<T> observer)
-        {
-            observer.OnNext(current);
-            return changed.Subscribe(observer);
-        }
     }
 
     internal sealed class Subscription : IDisposable
