@@ -1,3 +1,5 @@
+// Stand-in for the Toon library's generic shader property base, as a wrapper. It names the
+// Material, which is built here in Game, so it lies beside its subclasses rather than in stubs/.
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
