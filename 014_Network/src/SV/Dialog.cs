@@ -65,7 +65,6 @@ namespace SV
 			{
 				if (token.IsCancellationRequested)
 				{
-					gameObject.SetActive(false);
 					yield break;
 				}
 				yield return null;
