@@ -126,10 +126,9 @@ public class SvTests
         Assert.Equal(new[] { false, true }, switches[0..2].Select(t => t.isOn));
         Assert.Equal(new[] { false, false, true, false }, switches[10..14].Select(t => t.isOn));
         Assert.Equal(new[] { false, true, false }, switches[22..25].Select(t => t.isOn));
-        // Pad lock switches are on unless their number is the locked one; the shown one can't be
-        // pressed again.
-        Assert.Equal(new[] { true, false, true }, switches[25..28].Select(t => t.isOn));
-        Assert.Equal(new[] { false, true, false }, switches[25..28].Select(t => t.interactable));
+        // Only the locked pad lock switch is on, and the shown one can't be pressed again.
+        Assert.Equal(new[] { false, true, false }, switches[25..28].Select(t => t.isOn));
+        Assert.Equal(new[] { true, false, true }, switches[25..28].Select(t => t.interactable));
 
         switches[11].isOn = true;
         Assert.False(switches[12].isOn);

@@ -91,10 +91,10 @@ namespace SV.Additional
             _tglMain[23].isOn = setting.isOutlineColour_1to3 == 2 ? true : false;
             _tglMain[24].isOn = setting.isOutlineColour_1to3 == 3 ? true : false;
 
-            // These are inverted: a pad lock switch is on unless its number matches.
-            _tglMain[25].isOn = setting._nPadAlwaysLock == 1 ? false : true;
-            _tglMain[26].isOn = setting._nPadAlwaysLock == 2 ? false : true;
-            _tglMain[27].isOn = setting._nPadAlwaysLock == 3 ? false : true;
+            // A pad lock switch is on only when its number matches.
+            _tglMain[25].isOn = setting._nPadAlwaysLock == 1 ? true : false;
+            _tglMain[26].isOn = setting._nPadAlwaysLock == 2 ? true : false;
+            _tglMain[27].isOn = setting._nPadAlwaysLock == 3 ? true : false;
 
             UtilConditions.ValueConditionToggles(_tglMain[25]!, _tglMain[26]!, _tglMain[27]!, _tglMain[28]!, _tglMain[29]!, _tglMain[30]!, _tglMain[29]!);
         }
