@@ -96,6 +96,11 @@ public class AssetBundleTests
         Assert.False(Manager.Initialized);
         Assert.Null(Manager.ManifestAdd(null));
         Assert.False(main);
+
+        Manager.Initialize(bundles.Root);
+        Manager.Dispose();
+        Assert.Equal("AssetBundles/Game/main.manifest", AssetBundlePaths.mainManifestPath);
+        Assert.Equal(bundles.Root + "/AssetBundles/Game/StandaloneWindows64/", AssetBundlePaths.uri.rootAssetPath);
     }
 
     [Fact]

@@ -59,18 +59,18 @@ namespace Fenvevex.YukkuRICO
 
    		HKls.Su?.Log.Msg($"basePath = {basePath}" );
 
-        // The game tag gets the "AssetBundles/" prefix added here, so calling Initialize a second
-        // time would add the prefix again.
+        // The game tag gets the "AssetBundles/" prefix here; the stored tag stays as set, so
+        // Initialize after Dispose builds the same paths.
         AssetBundlePaths.directory        = "AssetBundles";
-        AssetBundlePaths.gameTag          = $"AssetBundles/{AssetBundlePaths.gameTag}";
-        AssetBundlePaths.mainBundlePath   = AssetBundlePaths.gameTag + '/' + AssetBundlePaths.mainBundleName;
+        var gameTag                       = $"AssetBundles/{AssetBundlePaths.gameTag}";
+        AssetBundlePaths.mainBundlePath   = gameTag + '/' + AssetBundlePaths.mainBundleName;
         AssetBundlePaths.mainManifestPath = AssetBundlePaths.mainBundlePath + '.' + AssetBundlePaths.manifestExtension;
 
         // The root is built as basePath/AssetBundles/<tag>/<platform>/ and always ends in a slash,
         // so a bundle name can be appended to it directly.
         AssetBundlePaths.uri.basePath      = basePath;
         AssetBundlePaths.uri.rootAssetPath = AssetBundlePaths.uri.basePath;
-        AssetBundlePaths.uri.rootAssetPath = AssetBundlePaths.uri.rootAssetPath + '/' + AssetBundlePaths.gameTag;
+        AssetBundlePaths.uri.rootAssetPath = AssetBundlePaths.uri.rootAssetPath + '/' + gameTag;
         AssetBundlePaths.uri.rootAssetPath = AssetBundlePaths.uri.rootAssetPath + '/' + AssetBundlePaths.platformName;
         AssetBundlePaths.uri.rootAssetPath = AssetBundlePaths.uri.rootAssetPath + '/';
 
@@ -231,7 +231,7 @@ namespace Fenvevex.YukkuRICO
             {
                 // Retry pacing: each step waits 100 ms and adds 0.1. Returning null at 5 stops
                 // retrying, which is about 50 steps (5 s) if the count starts at 0.
-                await Task.Delay( 100 ).ConfigureAwait( true );
+                await Task.Delay( 100 ).ConfigureAwait( false );
 
                 old += 0.1;
                 if ( old < 5 )
