@@ -125,6 +125,12 @@ public class AssetBundleTests
         Assert.False(Manager.IsAsyncLoading("face.sd"));
         Assert.DoesNotContain("face.hd", Manager.AllLoadedAssetBundleNames);
         Assert.Same(body, await Manager.LoadAssetBundleAsync("chara/body"));
+        Assert.Contains("chara/body", Manager.AllLoadedAssetBundleNames);
+        Assert.Contains("base", Manager.AllLoadedAssetBundleNames);
+
+        Manager.UnloadAssetBundle("face.hd", false);
+        Assert.Null(Manager.GetLoadedAssetBundle("face.hd"));
+        Assert.DoesNotContain("face.sd", Manager.AllLoadedAssetBundleNames);
     }
 
     [Fact]

@@ -496,10 +496,12 @@ namespace Fenvevex.YukkuRICO
                     throw new Exception( "Not Initialized" );
                 }
 
-                // The early return here leaves success false, so the finally block also removes
-                // the name from the loaded and loading sets.
+                // A bundle already loaded keeps its name in the loaded set and only leaves the
+                // loading set; with no manifest, the finally block removes the name from both.
                 if ( AssetBundleManager.IsLoadAssetBundleInternalLoaded( assetBundleName, manifestAssetBundleName, out var manifestAssetBundle ) )
                 {
+                    success = manifestAssetBundle != null;
+                    AssetBundleManager.asyncLoadingList.Remove( assetBundleName );
                     return false;
                 }
 
@@ -695,13 +697,13 @@ namespace Fenvevex.YukkuRICO
 
             // The tracking sets are updated only when the bundle itself was unloaded. A bundle
             // still held elsewhere stays recorded.
+            assetBundleName = AssetBundleManager.RemapVariantName( assetBundleName, manifestAssetBundleName );
             if ( !AssetBundleManager.UnloadBundleAndDependencies( assetBundleName, manifestAssetBundleName, isUnloadForceRefCount ) )
             {
                 return;
             }
 
-            // Removes the name as passed in, not the remapped name, so a variant stored under
-            // another name stays in the set.
+            // Removes the remapped name, the one the load stored.
             AssetBundleManager.allLoadedAssetBundleNames.Remove( assetBundleName );
 
             AssetBundleManager.asyncLoadingList.Remove( assetBundleName );
