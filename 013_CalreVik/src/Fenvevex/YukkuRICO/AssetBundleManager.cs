@@ -695,9 +695,10 @@ namespace Fenvevex.YukkuRICO
                 return;
             }
 
+            assetBundleName = AssetBundleManager.RemapVariantName( assetBundleName, manifestAssetBundleName );
+
             // The tracking sets are updated only when the bundle itself was unloaded. A bundle
             // still held elsewhere stays recorded.
-            assetBundleName = AssetBundleManager.RemapVariantName( assetBundleName, manifestAssetBundleName );
             if ( !AssetBundleManager.UnloadBundleAndDependencies( assetBundleName, manifestAssetBundleName, isUnloadForceRefCount ) )
             {
                 return;
